@@ -14,7 +14,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace LanvanoForRos
+namespace a
 {
     internal partial class CommandStack : Form
     {

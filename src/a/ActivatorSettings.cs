@@ -1,6 +1,6 @@
 namespace a
 {
-    internal class ActivatorSettings : System.Windows.Forms.Form
+    internal partial class ActivatorSettings : System.Windows.Forms.Form
     {
         /// <summary>
         /// Answer code read by the caller. It is set only by the two button handlers, so it stays 0
@@ -43,7 +43,7 @@ namespace a
             }
             // This runs whether or not disposing is true. Managed components are released only on
             // the disposing path.
-            FileSerializer.OpenStore(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void OpenStore()

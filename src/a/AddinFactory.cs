@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
+using Assembly = a.Dialogs.Assembly;
 
 namespace a
 {

@@ -26,7 +26,7 @@ namespace a
             // The result list sits inside a DomainLayout, together with the form, so the
             // AspectTable, PcitureManager and ConditionSettings objects used by the progress
             // delegates below share the same list and the same count that the loops read.
-            DomainLayout state = new DomainLayout { afb = this, variableCache = ProcessQueue.OpenStore() };
+            DomainLayout state = new DomainLayout { form = this, variableCache = ProcessQueue.OpenStore() };
             try
             {
                 // The number is turned into a handle and then into an address; FormSet.OpenStore
@@ -239,7 +239,7 @@ namespace a
                         // afe records the count collected before the urlHandle phase starts, so
                         // the progress delegate for this phase can measure what is added during
                         // it.
-                        PcitureManager urlState = new PcitureManager { variableCache = lists, afd = state, afe = PackageLoader.OpenStore(state.variableCache) };
+                        PcitureManager urlState = new PcitureManager { variableCache = lists, layout = state, skipped = PackageLoader.OpenStore(state.variableCache) };
                         for (int chunk = ComponentSet.OpenStore(27312); chunk < chunkCount; chunk += ComponentSet.OpenStore(27368))
                         {
                             // Batch length follows the same rule as in the pathMap loop, using the
@@ -383,7 +383,7 @@ namespace a
                         Action restAction = null;
                         // afg stores the collected count at the start of this phase for the
                         // progress delegate, in the same way as afe does for the urlHandle phase.
-                        ConditionSettings restState = new ConditionSettings { variableCache = lists, aff = state, afg = PackageLoader.OpenStore(state.variableCache) };
+                        ConditionSettings restState = new ConditionSettings { variableCache = lists, layout = state, skipped = PackageLoader.OpenStore(state.variableCache) };
                         chunkCount = ImageHelper.OpenStore(ConditionResolver.OpenStore((double)WindowLoader.OpenStore(lists.afc) / chunkSize));
                         for (int chunk = ComponentSet.OpenStore(27440); chunk < chunkCount; chunk += ComponentSet.OpenStore(27476))
                         {

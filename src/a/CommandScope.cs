@@ -212,7 +212,7 @@ namespace a {
                     ConnectionSite.OpenStore(components);
                 }
             }
-            FileSerializer.OpenStore(this, disposing);
+            base.Dispose(disposing);
         }
 
         /// <summary>

@@ -30,17 +30,17 @@ namespace a
         private sealed class NetworkInvoker
         {
             public System.Collections.Generic.List<string> variableCache;
-            public CommandStack form;
+            public CommandStack aez;
             /// <summary>
             /// Passed by ref as the third part of the label text, so it must be a field or local
             /// and not a property or constant.
             /// </summary>
-            public int expected;
+            public int afa;
             public void OpenStore()
             {
-                System.Windows.Forms.Label label = this.form.zs;
+                System.Windows.Forms.Label label = this.aez.zs;
                 int count = WindowLoader.OpenStore(this.variableCache);
-                OptionsStream.OpenStore(label, TreeNodeList.OpenStore(MenuItemEditor.OpenStore(ref count), StreamSite.OpenStore(0xe439), MenuItemEditor.OpenStore(ref this.expected), StreamSite.OpenStore(0xe43c)));
+                OptionsStream.OpenStore(label, TreeNodeList.OpenStore(MenuItemEditor.OpenStore(ref count), StreamSite.OpenStore(0xe439), MenuItemEditor.OpenStore(ref this.afa), StreamSite.OpenStore(0xe43c)));
             }
         }
 
@@ -61,7 +61,7 @@ namespace a
             /// throws a NullReferenceException.
             /// </summary>
             public DomainLayout variableCache;
-            public System.Collections.Generic.List<string> names;
+            public System.Collections.Generic.List<string> afc;
             public System.Collections.Generic.List<string> pathMap;
             public System.Collections.Generic.List<string> urlHandle;
             public void OpenStore()
@@ -106,7 +106,7 @@ namespace a
                 string separator = StreamSite.OpenStore(0xe439);
                 // Same steps as in PcitureManager, except the second number comes from the names
                 // list and not from urlHandle.
-                int total = WindowLoader.OpenStore(this.variableCache.names);
+                int total = WindowLoader.OpenStore(this.variableCache.afc);
                 OptionsStream.OpenStore(label, TreeNodeList.OpenStore(countText, separator, MenuItemEditor.OpenStore(ref total), StreamSite.OpenStore(0xe44d)));
             }
         }

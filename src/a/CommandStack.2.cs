@@ -642,7 +642,7 @@ namespace a
         /// by a ComponentSet value with integer division, so matches beyond a whole multiple of
         /// that divisor are ignored.
         /// </summary>
-        private List<SymbolEditor> ParseSymbols(XmlNode xmlNode)
+        private List<SymbolEditor> aic(XmlNode xmlNode)
         {
             string text = StubOptions.OpenStore(xmlNode);
 

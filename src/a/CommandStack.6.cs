@@ -112,7 +112,7 @@ namespace a
 				else
 				{
 					g += ComponentSet.OpenStore(25732);
-					return aif(d, g);
+					return aih(d, g);
 				}
 			}
 			return result;

@@ -52,38 +52,38 @@ namespace a {
         /// <summary>
         /// Static, so every CommandStack instance shares it.
         /// </summary>
-        internal static TextFileProvider sharedProvider;
+        internal static TextFileProvider ua;
         
         /// <summary>
         /// The array length comes from a ComponentSet lookup when the type is first used, and every
         /// entry starts false.
         /// </summary>
-        internal static bool[] switches = new bool[ComponentSet.OpenStore(34476)];
+        internal static bool[] ub = new bool[ComponentSet.OpenStore(34476)];
         
         /// <summary>
         /// Filled once by IconLayout.OpenStore during type initialisation and shared by all
         /// instances.
         /// </summary>
-        internal static List<string> nameStore = IconLayout.OpenStore();
+        internal static List<string> ud = IconLayout.OpenStore();
         
         /// <summary>
         /// Static, unlike firstMemoryContext, so the context LoadSecondSource writes last is seen
         /// by every instance. If no mode branch runs, it keeps its previous value (null on the
         /// first call), and that value still goes into the label summary.
         /// </summary>
-        private static MemoryContext secondMemoryContext = null;
+        private static MemoryContext um = null;
         
-        internal static string defaultText = StreamSite.OpenStore(33115);
+        internal static string ut = StreamSite.OpenStore(33115);
         
-        internal static int defaultNumber = ComponentSet.OpenStore(34480);
+        internal static int namesList = ComponentSet.OpenStore(34480);
         
-        internal static string outputText = "";
+        internal static string outputAvailable = "";
         
-        private string currentText = "";
+        private string uc = "";
         
-        private bool stateFlag1;
+        private bool ue;
         
-        private bool stateFlag2;
+        private bool uf;
         
         /// <summary>
         /// In-memory copy of one dialog section's settings, keyed by the eight StreamSite strings
@@ -91,85 +91,85 @@ namespace a {
         /// used when the primary argument is true. ReadDialogSettings fills it,
         /// RestoreDialogSettings reads it and SaveDialogSettings overwrites it.
         /// </summary>
-        private Dictionary<string, int> primaryDialogSettings = new Dictionary<string, int>();
+        private Dictionary<string, int> ug = new Dictionary<string, int>();
         
         /// <summary>
         /// The same structure for the section used when primary is false.
         /// </summary>
-        private Dictionary<string, int> secondaryDialogSettings = new Dictionary<string, int>();
+        private Dictionary<string, int> uh = new Dictionary<string, int>();
         
         /// <summary>
         /// LoadFirstSource sets this from EmulatorTable.agu or takes it directly from the dialog
         /// context. It keeps its earlier value whenever the load returns early.
         /// </summary>
-        internal CommandDictionary firstDictionary;
+        internal CommandDictionary ui;
         
-        internal CommandDictionary secondDictionary;
+        internal CommandDictionary uj;
         
         /// <summary>
         /// Domain.OpenStore picks this from an index the dialog reports, or LoadFirstSource takes
         /// it directly from the context in the third mode.
         /// </summary>
-        internal TextFileProvider firstTextProvider;
+        internal TextFileProvider uk;
         
-        internal TextFileProvider secondTextProvider;
+        internal TextFileProvider ul;
         
         /// <summary>
         /// An instance field, unlike the static secondMemoryContext, so each window keeps its own
         /// first-source context.
         /// </summary>
-        private MemoryContext firstMemoryContext;
+        private MemoryContext un;
         
         /// <summary>
         /// When this is null, each load builds a fresh IconContext and drops it afterwards. Choices
         /// then survive between loads only through the settings dictionaries.
         /// </summary>
-        internal IconContext firstDialogContext;
+        internal IconContext uo;
         
-        internal IconContext secondDialogContext;
+        internal IconContext up;
         
-        private List<string> nameList = new List<string>();
+        private List<string> uq = new List<string>();
         
-        private string resultText = "";
+        private string ur = "";
         
         /// <summary>
         /// True when the ComponentSet lookup gives a nonzero value.
         /// </summary>
-        internal bool optionEnabled = ComponentSet.OpenStore(34380) != 0;
+        internal bool us = ComponentSet.OpenStore(34380) != 0;
         
-        private Dictionary<string, object> valueCache = new Dictionary<string, object>();
+        private Dictionary<string, object> uu = new Dictionary<string, object>();
         
-        private string workText = "";
+        private string uv = "";
         
         /// <summary>
         /// First of four parallel groups of text, flag and index. Every group's text starts from
         /// the same StreamSite string, and each index comes from its own ComponentSet lookup.
         /// </summary>
-        private string optionText1 = StreamSite.OpenStore(23323);
+        private string timerSet = StreamSite.OpenStore(23323);
         
-        private bool optionFlag1;
+        private bool uw;
         
-        private int optionIndex1 = ComponentSet.OpenStore(34384);
+        private int ux = ComponentSet.OpenStore(34384);
         
-        private string optionText2 = StreamSite.OpenStore(23323);
+        private string wrapperInitialized = StreamSite.OpenStore(23323);
         
-        private bool optionFlag2;
+        private bool uy;
         
-        private int optionIndex2 = ComponentSet.OpenStore(34388);
+        private int uz = ComponentSet.OpenStore(34388);
         
-        private int counter1;
+        private int va;
         
-        private string optionText3 = StreamSite.OpenStore(23323);
+        private string dataHandle = StreamSite.OpenStore(23323);
         
-        private bool optionFlag3;
+        private bool vb;
         
-        private int optionIndex3 = ComponentSet.OpenStore(34392);
+        private int vc = ComponentSet.OpenStore(34392);
         
-        private string optionText4 = StreamSite.OpenStore(23323);
+        private string generatorCount = StreamSite.OpenStore(23323);
         
-        private bool optionFlag4;
+        private bool vd;
         
-        private int optionIndex4 = ComponentSet.OpenStore(34396);
+        private int ve = ComponentSet.OpenStore(34396);
         
         private int counter2;
         
@@ -179,335 +179,335 @@ namespace a {
         
         private System.Drawing.Imaging.Metafile metafile;
         
-        private IContainer components;
+        private IContainer vi;
         
-        private ToolStripMenuItem MenuItem1;
+        private ToolStripMenuItem vj;
         
-        private ToolStripMenuItem MenuItem2;
+        private ToolStripMenuItem vk;
         
-        private ToolStripMenuItem MenuItem3;
+        private ToolStripMenuItem vl;
         
-        private ToolStripMenuItem MenuItem4;
+        private ToolStripMenuItem vm;
         
-        private ToolStripMenuItem MenuItem5;
+        private ToolStripMenuItem vn;
         
-        private Button Button5;
+        private Button vo;
         
-        private Button Button6;
+        private Button vp;
         
-        private Label LabelFirstSource;
+        private Label vq;
         
-        private Label LabelSecondSource;
+        private Label vr;
         
-        private TextBox TextBox1;
+        private TextBox vs;
         
-        private TextBox TextBox2;
+        private TextBox vt;
         
-        private TextBox TextBox3;
+        private TextBox vu;
         
-        private Label Label1;
+        private Label vv;
         
-        private Label Label2;
+        private Label vw;
         
-        private Label Label3;
+        private Label vx;
         
-        private Label Label4;
+        private Label vy;
         
-        private TextBox TextBox4;
+        private TextBox vz;
         
-        private TextBox TextBox5;
+        private TextBox wa;
         
-        private TextBox TextBox6;
+        private TextBox wb;
         
-        private Button Button7;
+        private Button wc;
         
-        private Button Button8;
+        private Button wd;
         
-        private Panel Panel1;
+        private Panel we;
         
-        private FolderBrowserDialog FolderBrowserDialog1;
+        private FolderBrowserDialog wf;
         
-        private OpenFileDialog OpenFileDialog1;
+        private OpenFileDialog wg;
         
-        internal ToolTip ToolTip1;
+        internal ToolTip wh;
         
-        private GroupBox GroupBox1;
+        private GroupBox wi;
         
-        private ListBox ListBox1;
+        private ListBox wj;
         
-        private ComboBox ComboBoxFirst;
+        private ComboBox wk;
         
-        private Label Label5;
+        private Label wl;
         
-        private BackgroundWorker BackgroundWorkerFirst;
+        private BackgroundWorker wm;
         
-        private ContextMenuStrip ContextMenuStrip1;
+        private ContextMenuStrip wn;
         
-        private ToolStripMenuItem MenuItem6;
+        private ToolStripMenuItem wo;
         
-        private ToolStripSeparator ToolStripSeparator1;
+        private ToolStripSeparator wp;
         
-        private ToolStripMenuItem MenuItem7;
+        private ToolStripMenuItem wq;
         
-        private ToolStripMenuItem MenuItem8;
+        private ToolStripMenuItem wr;
         
-        private ToolStripSeparator ToolStripSeparator2;
+        private ToolStripSeparator ws;
         
-        private ToolStripMenuItem MenuItem9;
+        private ToolStripMenuItem wt;
         
-        private ToolStripMenuItem MenuItem10;
+        private ToolStripMenuItem wu;
         
-        private ToolStripMenuItem MenuItem11;
+        private ToolStripMenuItem sessionCache;
         
-        private Button Button9;
+        private Button wv;
         
-        private ToolStripMenuItem MenuItem12;
+        private ToolStripMenuItem outputCollection;
         
-        internal ToolTip ToolTip2;
+        internal ToolTip ww;
         
-        private ToolStripMenuItem MenuItem13;
+        private ToolStripMenuItem handler;
         
-        private ToolStripMenuItem MenuItem14;
+        private ToolStripMenuItem namesPosition;
         
-        private ToolStripMenuItem MenuItem15;
+        private ToolStripMenuItem reasonLength;
         
-        internal ProgressBar ProgressBar1;
+        internal ProgressBar wx;
         
-        internal Label Label6;
+        internal Label wy;
         
-        internal MenuStrip MenuStrip1;
+        internal MenuStrip wz;
         
-        internal GroupBox GroupBox2;
+        internal GroupBox xa;
         
-        internal GroupBox GroupBox3;
+        internal GroupBox xb;
         
-        internal TabControl TabControl1;
+        internal TabControl xc;
         
-        internal Button Button10;
+        internal Button xd;
         
-        internal Button Button11;
+        internal Button xe;
         
-        private ToolStripMenuItem MenuItem16;
+        private ToolStripMenuItem uriInitialized;
         
-        private ToolStripMenuItem MenuItem17;
+        private ToolStripMenuItem pathLength;
         
-        private Panel Panel2;
+        private Panel xf;
         
-        private CheckBox CheckBox1;
+        private CheckBox xg;
         
-        private CheckBox CheckBox2;
+        private CheckBox xh;
         
-        private CheckBox CheckBox3;
+        private CheckBox xi;
         
-        private CheckBox CheckBox4;
+        private CheckBox xj;
         
-        private Panel Panel3;
+        private Panel xk;
         
-        private ToolStripMenuItem MenuItem18;
+        private ToolStripMenuItem logCollection;
         
-        private Label Label7;
+        private Label xl;
         
-        private Label Label8;
+        private Label xm;
         
-        internal BackgroundWorker BackgroundWorkerSecond;
+        internal BackgroundWorker xn;
         
-        private GroupBox GroupBox4;
+        private GroupBox xo;
         
-        private Panel Panel4;
+        private Panel xp;
         
-        private CheckBox CheckBox5;
+        private CheckBox xq;
         
-        private CheckBox CheckBox6;
+        private CheckBox xr;
         
-        private CheckBox CheckBox7;
+        private CheckBox xs;
         
-        private CheckBox CheckBox8;
+        private CheckBox xt;
         
-        private Label Label9;
+        private Label xu;
         
-        private ComboBox ComboBoxSecond;
+        private ComboBox xv;
         
-        private ListBox ListBox2;
+        private ListBox xw;
         
-        private ContextMenuStrip ContextMenuStrip2;
+        private ContextMenuStrip xx;
         
-        private ToolStripMenuItem MenuItem19;
+        private ToolStripMenuItem keywordsDisposed;
         
-        private ToolStripSeparator ToolStripSeparator3;
+        private ToolStripSeparator xy;
         
-        private ToolStripMenuItem MenuItem20;
+        private ToolStripMenuItem variableEnabled;
         
-        private ToolStripMenuItem MenuItem21;
+        private ToolStripMenuItem wrapperHeader;
         
-        private ToolStripSeparator ToolStripSeparator4;
+        private ToolStripSeparator xz;
         
-        private ToolStripMenuItem MenuItem22;
+        private ToolStripMenuItem handlerPosition;
         
-        private ToolStripMenuItem MenuItem23;
+        private ToolStripMenuItem filterMap;
         
-        internal Label Label10;
+        internal Label ya;
         
-        internal Button Button12;
+        internal Button yb;
         
-        internal ProgressBar ProgressBar2;
+        internal ProgressBar yc;
         
-        internal Button Button13;
+        internal Button yd;
         
-        private Label Label11;
+        private Label ye;
         
-        private ListBox ListBox3;
+        private ListBox yf;
         
-        private Button Button14;
+        private Button yg;
         
-        private Button Button15;
+        private Button yh;
         
-        private Button Button16;
+        private Button yi;
         
-        private Button Button17;
+        private Button yj;
         
-        private GroupBox GroupBox5;
+        private GroupBox yk;
         
-        private Panel Panel5;
+        private Panel yl;
         
-        private GroupBox GroupBox6;
+        private GroupBox ym;
         
-        private Label LabelPath;
+        private Label yn;
         
-        private Button Button18;
+        private Button yo;
         
-        private Label Label13;
+        private Label yp;
         
-        private FolderBrowserDialog FolderBrowserDialog2;
+        private FolderBrowserDialog yq;
         
-        private Label Label14;
+        private Label yr;
         
-        private TextBox TextBox7;
+        private TextBox ys;
         
-        private RichTextBox RichTextBoxInfo;
+        private RichTextBox yt;
         
-        private CheckBox CheckBox9;
+        private CheckBox yu;
         
-        private CheckBox CheckBox10;
+        private CheckBox yv;
         
-        private CheckBox CheckBox11;
+        private CheckBox yw;
         
-        private CheckBox CheckBox12;
+        private CheckBox yx;
         
-        private CheckBox CheckBox13;
+        private CheckBox yy;
         
-        private CheckBox CheckBox14;
+        private CheckBox yz;
         
-        private CheckBox CheckBox15;
+        private CheckBox za;
         
-        private ToolStripMenuItem MenuItem24;
+        private ToolStripMenuItem colorDisposed;
         
-        private Button Button19;
+        private Button zb;
         
-        private Button Button20;
+        private Button zc;
         
-        private ContextMenuStrip ContextMenuStrip3;
+        private ContextMenuStrip zd;
         
-        private ToolStripMenuItem MenuItem25;
+        private ToolStripMenuItem lineHeader;
         
-        private Button Button21;
+        private Button ze;
         
-        private Button Button22;
+        private Button zf;
         
-        private TabPage TabPage3;
+        private TabPage zg;
         
-        private XmlFileInfo xmlFileInfo1;
+        private XmlFileInfo zh;
         
-        internal TabPage TabPage4;
+        internal TabPage zi;
         
-        internal TabPage TabPage5;
+        internal TabPage zj;
         
-        internal TabPage TabPage6;
+        internal TabPage zk;
         
-        private XmlFileInfo xmlFileInfo2;
+        private XmlFileInfo zl;
         
-        private Panel Panel6;
+        private Panel zm;
         
-        private RadioButton RadioButton3;
+        private RadioButton zn;
         
-        private RadioButton RadioButton4;
+        private RadioButton zo;
         
-        private ContextMenuStrip ContextMenuStrip4;
+        private ContextMenuStrip zp;
         
-        private ToolStripMenuItem MenuItem26;
+        private ToolStripMenuItem sessionInitialized;
         
-        private RadioButton RadioButton1;
+        private RadioButton zq;
         
-        private RadioButton RadioButton2;
+        private RadioButton zr;
         
-        internal Label Label30;
+        internal Label zs;
         
-        private TabPage TabPage2;
+        private TabPage zt;
         
-        private DataGridView DataGridView1;
+        private DataGridView zu;
         
-        private Label Label23;
+        private Label zv;
         
-        private Panel Panel10;
+        private Panel zw;
         
-        private Button ButtonCadNumberSelection;
+        private Button zx;
         
-        private Button ButtonCadNumberDeSelection;
+        private Button zy;
         
-        private Button ButtonCadNumberRevert;
+        private Button zz;
         
-        private Button ButtonZoneNumberRun;
+        private Button aaa;
         
-        private Button ButtonZoneNumberStop;
+        private Button aab;
         
-        private Button Button1;
+        private Button aac;
         
-        private Button Button2;
+        private Button aad;
         
-        private Button Button3;
+        private Button aae;
         
-        private MaskedTextBox MaskedTextBoxZoneNumber;
+        private MaskedTextBox aaf;
         
-        private Button ButtonOptions;
+        private Button optionsAvailable;
         
-        private Label Label72;
+        private Label aag;
         
-        private Button ButtonNewFolder;
+        private Button variableLength;
         
-        private DataGridViewTextBoxColumn DataGridViewSchema;
+        private DataGridViewTextBoxColumn aah;
         
-        private DataGridViewTextBoxColumn DataGridViewModel;
+        private DataGridViewTextBoxColumn aai;
         
-        private DataGridViewProgressColumn DataGridViewReady;
+        private DataGridViewProgressColumn aaj;
         
-        private DataGridViewProgressBarColumn DataGridViewErr;
+        private DataGridViewProgressBarColumn aak;
         
-        private Button Button4;
+        private Button uriAvailable;
         
-        private DataGridViewCheckBoxColumn DataGridViewSelected;
+        private DataGridViewCheckBoxColumn aal;
         
-        private DataGridViewTextBoxColumn DataGridViewFile;
+        private DataGridViewTextBoxColumn aam;
         
-        private DataGridViewProgressBarColumn DataGridViewErr0;
+        private DataGridViewProgressBarColumn aan;
         
-        private Button ButtonTransitionToAnalyzingChangesTab;
+        private Button namePosition;
         
-        private TextBox TextBoxPrefixMinusSign;
+        private TextBox aao;
         
-        private TextBox TextBoxPrefixPlusSign;
+        private TextBox aap;
         
-        private TabPage TabPage1;
+        private TabPage aaq;
         
-        private Button ProtocolHeader;
+        private Button managerCollection;
         
-        private RichTextBox Label33;
+        private RichTextBox aar;
         
-        private RichTextBox Protocol;
+        private RichTextBox aas;
         
-        private Label Label17;
+        private Label aat;
         
-        private RichTextBox Label12;
+        private RichTextBox aau;
         
-        private Button Lock42;
+        private Button lockToken;
         
         /// <summary>
         /// The constructor prepares the two choice lists and the two workers before the form is
@@ -583,7 +583,7 @@ namespace a {
         /// comes before any field is written, so a rejected or empty pick leaves the previous
         /// source and the saved settings untouched.
         /// </summary>
-        private void LoadSecondSource() {
+        private void OpenStore() {
             // Reuses secondDialogContext when it is set. A freshly built context is never stored
             // back into the field.
             IconContext context = secondDialogContext ?? new IconContext();
@@ -686,7 +686,7 @@ namespace a {
         /// section it uses depends on the ComponentSet flags passed to Restore and Save, not on its
         /// name.
         /// </summary>
-        private void LoadFirstSource() {
+        private void DetachImage() {
             IconContext context = firstDialogContext ?? new IconContext();
             MemoryType.OpenStore(context.hr, ComponentSet.OpenStore(24408) != 0);
             MemoryType.OpenStore(context.hs, ComponentSet.OpenStore(24412) != 0);
@@ -820,7 +820,7 @@ namespace a {
         /// and then any stored XML value replaces its default. A section with no usable attributes
         /// therefore leaves only the defaults.
         /// </summary>
-        private void ReadDialogSettings(Dictionary<string, int> settings, bool primary) {
+        private void OpenStore(Dictionary<string, int> settings, bool primary) {
             OptionsScope.OpenStore(settings, StreamSite.OpenStore(32122), ComponentSet.OpenStore(24548));
             OptionsScope.OpenStore(settings, StreamSite.OpenStore(32145), ComponentSet.OpenStore(24552));
             OptionsScope.OpenStore(settings, StreamSite.OpenStore(32172), ComponentSet.OpenStore(24556));

@@ -10,7 +10,7 @@ namespace a
     /// hides the fields that apply only to that mode, each numeric box keeps its last accepted
     /// text, and the buttons add, save and delete presets through Domain.
     /// </summary>
-    internal class ComponentEditor : Form
+    internal partial class ComponentEditor : Form
     {
         private IContainer components;
         private Label label1;
@@ -432,7 +432,7 @@ namespace a
             {
                 if (components != null) { ConnectionSite.OpenStore(components); }
             }
-            FileSerializer.OpenStore(this, disposing);
+            base.Dispose(disposing);
         }
         /// <summary>
         /// Builds and wires every control. All sizes, positions and texts come from ComponentSet

@@ -26,10 +26,10 @@ namespace a {
         internal static long ReadInt64(int offset) {
             return LineLoader.OpenStore(variableCache, offset);
         }
-        internal static Single ReadSingle(int offset) {
+        internal static Single agd(int offset) {
             return ComponentService.OpenStore(variableCache, offset);
         }
-        internal static Double ReadDouble(int offset) {
+        internal static Double age(int offset) {
             return OptionsSite.OpenStore(variableCache, offset);
         }
         /// <summary>

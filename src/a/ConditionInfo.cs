@@ -13,7 +13,7 @@ using System.Xml;
 
 namespace a
 {
-    internal class ConditionInfo : Form
+    internal partial class ConditionInfo : Form
     {
         bool calculationStopped;
         /// <summary>

@@ -74,7 +74,7 @@ namespace a {
         /// Does not catch, so an index out of range surfaces as whatever TextFileContext.OpenStore
         /// throws.
         /// </summary>
-        public static XmlNode GetNode(int index) {
+        public static XmlNode agf(int index) {
             XmlNode document = XmlFileStream.OpenStore(OptionsSettings.variableCache);
             XmlNode root = IconOptions.OpenStore(document, StreamSite.OpenStore(9588));
             XmlNode node = TextFileContext.OpenStore(IconScope.OpenStore(root), index);
@@ -84,7 +84,7 @@ namespace a {
         /// Removes the child at index. Later entries then move down one index, so cached indices
         /// become stale.
         /// </summary>
-        public static void RemoveNode(int index) {
+        public static void agg(int index) {
             XmlNode document = XmlFileStream.OpenStore(OptionsSettings.variableCache);
             XmlNode root = IconOptions.OpenStore(document, StreamSite.OpenStore(9588));
             XmlNode node = TextFileContext.OpenStore(IconScope.OpenStore(root), index);

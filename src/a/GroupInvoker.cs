@@ -1111,7 +1111,7 @@ namespace a
                 }
             }
 
-            FileSerializer.OpenStore(this, disposing);
+            base.Dispose(disposing);
         }
 
         /// <summary>

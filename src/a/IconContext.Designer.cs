@@ -8,7 +8,7 @@ namespace a {
 	/// <summary>
 	/// Main form that holds the configuration lists and the project download page.
 	/// </summary>
-	internal class IconContext : Form {
+	internal partial class IconContext : Form {
 		internal List <XmlNode> variableCache, pathMap, urlHandle;
 		internal List <ImageSettings> imageSettings;
 		/// <summary>

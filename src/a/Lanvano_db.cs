@@ -33,6 +33,7 @@ internal static List<String>RegisterPage
 RegexOptions.Singleline).Matches(text).Cast<Match>().Select(match=>PaneResolver.OpenStore(match)).Distinct().ToList();}internal
 static List<String>ToggleNode(String text){return SolutionAttribute.OpenStore("<CONTOUR>((?!.+<SPOINT).|\\s)+WITHDELETE="+
 new char[] { '"' }.First() +".+</CONTOUR>",RegexOptions.Multiline).Matches(text).Cast<Match>().Select(match=>PaneResolver.OpenStore(match)).Distinct().ToList();}
+internal static string air(String line){return NormalizePointLine(line);}
 internal static string NormalizePointLine(String line){string[]parts=line.Split(new Char[] { ',' });
 // A line with exactly four fields becomes an empty string, not a shortened line.
 if(parts.Length==4){return"";}

@@ -8,9 +8,9 @@ namespace a {
         internal double urlHandle;
         internal double namesList;
         internal double outputAvailable;
-        internal string caption;
+        internal string cy;
         internal QueueList(string captionText, double cacheValue = 0, double pathValue = 0, double urlValue = 0, double namesValue = 0, double outputValue = 0) {
-            caption = captionText;
+            cy = captionText;
             variableCache = cacheValue;
             pathMap = pathValue;
             urlHandle = urlValue;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace a {
     /// <summary>
-    /// Calls four native entry points. Each call sends only valueX, valueY and enabled. The string
+    /// Calls four native entry points. Each call sends only di, dj and enabled. The string
     /// fields never reach the native side.
     /// </summary>
     internal struct RegistryHelper {
@@ -11,9 +11,10 @@ namespace a {
         public string pathMap;
         public string urlHandle;
         public string namesList;
-        public double valueX;
-        public double valueY;
+        public double di;
+        public double dj;
         public bool enabled;
+        internal bool dk { get { return enabled; } }
         /// <summary>
         /// DriveEventArgs is passed by value with the default DllImport calling convention. Its
         /// layout and the native signature must match, or the returned doubles are undefined.
@@ -35,22 +36,22 @@ namespace a {
             urlHandle = urlText;
             pathMap = pathText;
             namesList = namesText;
-            valueX = x;
-            valueY = y;
+            di = x;
+            dj = y;
             enabled = isEnabled;
         }
         public DriveEventArgs CreateArguments() {
             DriveEventArgs arguments;
             arguments = new DriveEventArgs();
-            // valueY goes to pathMap and valueX to variableCache. Keep this pairing if either
+            // dj goes to pathMap and di to variableCache. Keep this pairing if either
             // struct changes.
-            arguments.pathMap = valueY;
-            arguments.variableCache = valueX;
+            arguments.pathMap = dj;
+            arguments.variableCache = di;
             arguments.qo = (Byte)SymbolContext.OpenStore(ref enabled);
             return arguments;
         }
         /// <summary>
-        /// Each wrapper builds fresh arguments, so changes to valueX, valueY or enabled take effect
+        /// Each wrapper builds fresh arguments, so changes to di, dj or enabled take effect
         /// on the next call.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]

@@ -5,6 +5,7 @@ namespace a
     using System.ComponentModel;
     using System.Drawing;
     using System.IO;
+    using MemoryStream = a.Columns.MemoryStream;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
 
@@ -13,7 +14,7 @@ namespace a
     /// columnIndexes is replaced only when the OK check passes, so after Cancel it still holds
     /// whatever mapping the constructor loaded.
     /// </summary>
-    internal class SelectionFactory : Form
+    internal partial class SelectionFactory : Form
     {
         private IContainer components;
         private DataGridView previewGrid;
@@ -300,7 +301,7 @@ namespace a
                     ConnectionSite.OpenStore(this.components);
                 }
             }
-            FileSerializer.OpenStore(this, disposing);
+            base.Dispose(disposing);
         }
 
         /// <summary>

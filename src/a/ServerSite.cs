@@ -365,7 +365,7 @@ namespace a
                 }
             }
 
-            FileSerializer.OpenStore(this, disposing);
+            base.Dispose(disposing);
         }
         #region описание
 

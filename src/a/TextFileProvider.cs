@@ -12,16 +12,20 @@ namespace a {
         public string namesList;
         public MemorySerializer format;
         public RegistryHelper registry;
-        public double parameterA;
-        public double parameterB;
-        public double parameterC;
-        public double parameterD;
+        public double dc;
+        public double dd;
+        public double de;
+        public double df;
         public double outputAvailable;
         public double timerSet;
         public double wrapperInitialized;
         public double dataHandle;
         public bool enabled;
         public bool active;
+        internal MemorySerializer da { get { return format; } }
+        internal RegistryHelper db { get { return registry; } set { registry = value; } }
+        internal bool dg { get { return enabled; } }
+        internal bool dh { get { return active; } }
         /// <summary>
         /// format and registry are looked up here once. The struct keeps the results, so changing
         /// the name or index later has no effect. A parameterless new TextFileProvider() skips this
@@ -34,10 +38,10 @@ namespace a {
             namesList = namesText;
             format = NodeInfo.OpenStore(formatName);
             registry = WindowConverter.OpenStore(registryIndex);
-            parameterA = valueA;
-            parameterB = valueB;
-            parameterC = valueC;
-            parameterD = valueD;
+            dc = valueA;
+            dd = valueB;
+            de = valueC;
+            df = valueD;
             outputAvailable = outputValue;
             timerSet = timerValue;
             wrapperInitialized = wrapperValue;
@@ -46,8 +50,8 @@ namespace a {
             active = isActive;
         }
         /// <summary>
-        /// Fields are not copied by matching names. parameterD goes to namesList, parameterA to qq,
-        /// parameterB to pathMap and parameterC to urlHandle. Keep this mapping in step with
+        /// Fields are not copied by matching names. df goes to namesList, dc to qq, dd to pathMap
+        /// and de to urlHandle. Keep this mapping in step with
         /// DeviceSite.
         /// </summary>
         internal DeviceSite OpenStore() {
@@ -59,13 +63,13 @@ namespace a {
             result.qs = (Byte)SymbolContext.OpenStore(ref active);
 			result.qr = (Byte)SymbolContext.OpenStore(ref enabled);
             result.variableCache = format.OpenStore();
-            result.namesList = parameterD;
+            result.namesList = df;
             result.outputAvailable = outputAvailable;
             result.timerSet = timerSet;
             result.dataHandle = dataHandle;
-            result.qq = parameterA;
-            result.pathMap = parameterB;
-            result.urlHandle = parameterC;
+            result.qq = dc;
+            result.pathMap = dd;
+            result.urlHandle = de;
             return result;
         }
     }

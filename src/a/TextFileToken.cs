@@ -525,12 +525,12 @@ namespace a {
             }
         }
 
-        class PluginSet {
+        internal class PluginSet {
             internal DataGridViewRow row;
             internal MenuEditor variableCache = new MenuEditor();
         }
 
-        class MenuEditor {
+        internal class MenuEditor {
             internal bool variableCache;
             internal bool pathMap;
             internal int progress;

@@ -1,4 +1,5 @@
 using System;
+using a;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -15,6 +16,13 @@ namespace Keystone.Server
         /// runs.
         /// </summary>
         private static Mutex variableCache;
+        [STAThread]
+        static void Main(string[] args)
+        {
+            AppDomain.CurrentDomain.UnhandledException += OpenStore;
+            Application.ThreadException += OpenStore;
+            OpenStore(args);
+        }
         [STAThread]
         static void OpenStore(string[] args)
         {
