@@ -1,0 +1,47 @@
+using System;
+using System.Windows.Forms;
+using a;
+using Xunit;
+
+namespace Lanvano.Tests
+{
+    public class LicenceTests
+    {
+        // Startup asks the licence library before any work; without a registration it must
+        // refuse and hand out no serial.
+        [Fact]
+        public void UnregisteredCopyIsRefusedAndHasNoSerial()
+        {
+            Assert.False(MenuStream.UpdateProject());
+            MenuStream.ait();
+            Assert.Equal("", MenuStream.variableCache);
+        }
+    }
+
+    public class GeometryTests
+    {
+        // The contour code measures the turn at (cv,dv) from the first to the second point:
+        // counter-clockwise is positive.
+        [Fact]
+        public void TurnAngleIsSignedByDirection()
+        {
+            Assert.Equal(Math.PI / 2, MenuStream.OpenStore(1, 0, 0, 0, 0, 1), 12);
+            Assert.Equal(-Math.PI / 2, MenuStream.OpenStore(0, 1, 0, 0, 1, 0), 12);
+            Assert.Equal(Math.PI, Math.Abs(MenuStream.OpenStore(1, 0, 0, 0, -1, 0)), 12);
+        }
+    }
+
+    public class ProgressColumnTests
+    {
+        // The column takes only progress cells as its template and explains a refusal with the
+        // text of the program's own resources.
+        [Fact]
+        public void ForeignCellTemplateIsRefusedWithResourceMessage()
+        {
+            var column = new DataGridViewProgressColumn();
+            var error = Assert.Throws<InvalidCastException>(() => column.CellTemplate = new DataGridViewTextBoxCell());
+            Assert.Equal(Program.rm.GetString("DataGridViewProgress1"), error.Message);
+            Assert.False(string.IsNullOrEmpty(error.Message));
+        }
+    }
+}
