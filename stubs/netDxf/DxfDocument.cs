@@ -19,13 +19,13 @@ namespace netDxf
         public DxfDocument() : this(DxfVersion.AutoCad2000) { }
         public DxfDocument(DxfVersion version)
         {
-            DrawingVariables.AcadVer = version;
+            Version = version;
             Layers.Add(new Layer("0"));
         }
 
-        public HeaderVariables DrawingVariables { get; } = new HeaderVariables();
+        internal DxfVersion Version { get; set; }
         public Layers Layers { get; } = new Layers();
-        public Views Views { get; } = new Views();
+        internal Views Views { get; } = new Views();
         public BlockRecords Blocks { get; } = new BlockRecords();
 
         public ReadOnlyCollection<Point> Points => Of<Point>();
@@ -35,7 +35,7 @@ namespace netDxf
         public ReadOnlyCollection<MLine> MLines => Of<MLine>();
         public ReadOnlyCollection<Text> Texts => Of<Text>();
         public ReadOnlyCollection<MText> MTexts => Of<MText>();
-        public ReadOnlyCollection<Insert> Inserts => Of<Insert>();
+        internal ReadOnlyCollection<Insert> Inserts => Of<Insert>();
         internal IEnumerable<EntityObject> Entities => entities;
 
         ReadOnlyCollection<T> Of<T>() where T : EntityObject => entities.OfType<T>().ToList().AsReadOnly();
@@ -75,8 +75,7 @@ namespace netDxf
         /// <summary>Writes the drawing as an ASCII (or binary) DXF file; false when the file cannot be written.</summary>
         public bool Save(string file, bool isBinary = false)
         {
-            DxfVersion version = DrawingVariables.AcadVer;
-            byte[] data = DxfCodec.Write(new DxfWriter(this).Write(), isBinary, version >= DxfVersion.AutoCad2007);
+            byte[] data = DxfCodec.Write(new DxfWriter(this).Write(), isBinary, Version >= DxfVersion.AutoCad2007);
             try { File.WriteAllBytes(file, data); }
             catch (IOException) { return false; }
             catch (System.UnauthorizedAccessException) { return false; }

@@ -182,6 +182,7 @@ namespace netDxf
     /// <summary>Builds a DxfDocument from the pairs: HEADER ($ACADVER), TABLES (LAYER, VIEW), BLOCKS and ENTITIES.</summary>
     internal sealed class DxfReader
     {
+        internal static readonly string[] VersionCodes = { "", "AC1009", "AC1012", "AC1014", "AC1015", "AC1018", "AC1021", "AC1024", "AC1027", "AC1032" };
         static readonly int[] HJust = { 0, 1, 2, 0, 1, 2, 0, 1, 2, 0, 1, 2, 3, 4, 5 }, VJust = { 3, 3, 3, 2, 2, 2, 1, 1, 1, 0, 0, 0, 0, 0, 0 };
         readonly List<DxfPair> p;
         readonly DxfDocument doc = new DxfDocument();
@@ -222,8 +223,8 @@ namespace netDxf
                 {
                     case "HEADER":
                         int k = r.P.FindIndex(q => q.Code == 9 && q.Value == "$ACADVER");
-                        int ver = k >= 0 && k + 1 < r.P.Count ? Array.IndexOf(HeaderVariables.VersionCodes, r.P[k + 1].Value) : -1;
-                        doc.DrawingVariables.AcadVer = ver > 0 ? (DxfVersion)ver : DxfVersion.AutoCad2000;
+                        int ver = k >= 0 && k + 1 < r.P.Count ? Array.IndexOf(VersionCodes, r.P[k + 1].Value) : -1;
+                        doc.Version = ver > 0 ? (DxfVersion)ver : DxfVersion.AutoCad2000;
                         break;
                     case "TABLES": Tables(); break;
                     case "BLOCKS": Blocks(); break;
@@ -310,7 +311,7 @@ namespace netDxf
                     foreach (DxfPair q in r.P)
                     {
                         double v = double.TryParse(q.Value, NumberStyles.Float, DxfCodec.CI, out double d) ? d : 0;
-                        if (q.Code == 10) lw.Vertexes.Add(new LwPolylineVertex(v, 0));
+                        if (q.Code == 10) lw.Vertexes.Add(new LwPolylineVertex(v, 0, 0));
                         else if (lw.Vertexes.Count == 0) continue;
                         else if (q.Code == 20) lw.Vertexes[lw.Vertexes.Count - 1].Location = new Vector2(lw.Vertexes[lw.Vertexes.Count - 1].Location.X, v);
                         else if (q.Code == 42) lw.Vertexes[lw.Vertexes.Count - 1].Bulge = v;
@@ -388,7 +389,7 @@ namespace netDxf
         public DxfWriter(DxfDocument document)
         {
             doc = document;
-            version = doc.DrawingVariables.AcadVer == DxfVersion.Unknown ? DxfVersion.AutoCad2000 : doc.DrawingVariables.AcadVer;
+            version = doc.Version > DxfVersion.Unknown && doc.Version <= DxfVersion.AutoCad2018 ? doc.Version : DxfVersion.AutoCad2000;
             r12 = version == DxfVersion.AutoCad12;
         }
 
@@ -424,7 +425,7 @@ namespace netDxf
             var header = new List<DxfPair>();
             Action<int, string> h = (c, v) => header.Add(new DxfPair(c, v));
             h(0, "SECTION"); h(2, "HEADER");
-            h(9, "$ACADVER"); h(1, HeaderVariables.VersionCodes[(int)version]);
+            h(9, "$ACADVER"); h(1, DxfReader.VersionCodes[(int)version]);
             h(9, "$DWGCODEPAGE"); h(3, "ANSI_1252");
             if (!r12) { h(9, "$HANDSEED"); h(5, H()); }
             h(0, "ENDSEC");
@@ -449,7 +450,7 @@ namespace netDxf
                 }
             };
             walk(doc.Entities);
-            foreach (Block b in doc.Blocks.ToList()) if (seen.Add(b)) walk(b.Entities.Concat(b.AttributeDefinitions.Values));
+            foreach (Block b in doc.Blocks.Items.ToList()) if (seen.Add(b)) walk(b.Entities.Concat(b.AttributeDefinitions.Values));
         }
 
         string Table(string name, int count)
@@ -471,8 +472,8 @@ namespace netDxf
                 A(2, name); A(70, 0); A(3, name == "Continuous" ? "Solid line" : ""); A(72, 65); A(73, 0); A(40, 0.0);
             }
             A(0, "ENDTAB");
-            t = Table("LAYER", doc.Layers.Count);
-            foreach (Layer l in doc.Layers)
+            t = Table("LAYER", doc.Layers.Items.Count);
+            foreach (Layer l in doc.Layers.Items)
             {
                 Obj("LAYER", t, "AcDbSymbolTableRecord", "AcDbLayerTableRecord");
                 short c = l.Color == null || l.Color.Index < 1 || l.Color.Index > 255 ? (short)7 : l.Color.Index;
@@ -483,8 +484,8 @@ namespace netDxf
             Obj("STYLE", t, "AcDbSymbolTableRecord", "AcDbTextStyleTableRecord");
             A(2, "Standard"); A(70, 0); A(40, 0.0); A(41, 1.0); A(50, 0.0); A(71, 0); A(42, 2.5); A(3, "txt"); A(4, "");
             A(0, "ENDTAB");
-            t = Table("VIEW", doc.Views.Count);
-            foreach (View v in doc.Views)
+            t = Table("VIEW", doc.Views.Items.Count);
+            foreach (View v in doc.Views.Items)
             {
                 Obj("VIEW", t, "AcDbSymbolTableRecord", "AcDbViewTableRecord");
                 A(2, v.Name); A(70, 0); A(40, v.Height); A(10, 0.0); A(20, 0.0); A(41, v.Width);
@@ -498,8 +499,8 @@ namespace netDxf
             A(0, "ENDTAB");
             Table("DIMSTYLE", 0); Sub("AcDbDimStyleTable"); A(0, "ENDTAB");
             if (r12) return;
-            t = Table("BLOCK_RECORD", doc.Blocks.Count + 2);
-            foreach (string name in new[] { "*Model_Space", "*Paper_Space" }.Concat(doc.Blocks.Select(b => b.Name)))
+            t = Table("BLOCK_RECORD", doc.Blocks.Items.Count + 2);
+            foreach (string name in new[] { "*Model_Space", "*Paper_Space" }.Concat(doc.Blocks.Items.Select(b => b.Name)))
             {
                 records[name] = Obj("BLOCK_RECORD", t, "AcDbSymbolTableRecord", "AcDbBlockTableRecord");
                 A(2, name);
@@ -509,7 +510,7 @@ namespace netDxf
 
         void Blocks()
         {
-            var blocks = doc.Blocks.ToList();
+            var blocks = doc.Blocks.Items.ToList();
             if (!r12) blocks.InsertRange(0, new[] { new Block("*Model_Space"), new Block("*Paper_Space") });
             foreach (Block b in blocks)
             {

@@ -14,15 +14,13 @@ namespace netDxf.Entities
 
     public class Point : EntityObject
     {
-        public Point() { }
-        public Point(Vector3 location) { Location = location; }
+        internal Point(Vector3 location) { Location = location; }
         public Point(double x, double y, double z) { Location = new Vector3(x, y, z); }
         public Vector3 Location { get; set; }
     }
 
     public class Line : EntityObject
     {
-        public Line() { }
         public Line(Vector3 startPoint, Vector3 endPoint) { StartPoint = startPoint; EndPoint = endPoint; }
         public Vector3 StartPoint { get; set; }
         public Vector3 EndPoint { get; set; }
@@ -30,19 +28,16 @@ namespace netDxf.Entities
 
     public class Circle : EntityObject
     {
-        public Circle() { }
         public Circle(Vector3 center, double radius) { Center = center; Radius = radius; }
-        public Vector3 Center { get; set; }
-        public double Radius { get; set; } = 1;
+        internal Vector3 Center { get; }
+        internal double Radius { get; }
     }
 
     public class LwPolylineVertex
     {
-        public LwPolylineVertex() { }
-        public LwPolylineVertex(Vector2 location, double bulge = 0) { Location = location; Bulge = bulge; }
-        public LwPolylineVertex(double x, double y, double bulge = 0) : this(new Vector2(x, y), bulge) { }
+        public LwPolylineVertex(double x, double y, double bulge) { Location = new Vector2(x, y); Bulge = bulge; }
         public Vector2 Location { get; set; }
-        public double Bulge { get; set; }
+        internal double Bulge { get; set; }
     }
 
     /// <summary>Lightweight (2D) polyline; old-style 2D POLYLINE entities are read into this type too.</summary>
@@ -50,51 +45,50 @@ namespace netDxf.Entities
     {
         public List<LwPolylineVertex> Vertexes { get; } = new List<LwPolylineVertex>();
         public bool IsClosed { get; set; }
-        public double Elevation { get; set; }
+        internal double Elevation { get; set; }
     }
 
     public class PolylineVertex
     {
-        public PolylineVertex() { }
-        public PolylineVertex(Vector3 location) { Location = location; }
+        internal PolylineVertex(Vector3 location) { Location = location; }
         public Vector3 Location { get; set; }
     }
 
     /// <summary>3D polyline (POLYLINE with VERTEX entities and SEQEND).</summary>
     public class Polyline : EntityObject
     {
+        internal Polyline() { }
         public List<PolylineVertex> Vertexes { get; } = new List<PolylineVertex>();
-        public bool IsClosed { get; set; }
+        internal bool IsClosed { get; set; }
     }
 
     public class MLineVertex
     {
-        public MLineVertex() { }
-        public MLineVertex(Vector2 position) { Position = position; }
+        internal MLineVertex(Vector2 position) { Position = position; }
         public Vector2 Position { get; set; }
     }
 
     /// <summary>Multiline; only the vertex positions are kept.</summary>
     public class MLine : EntityObject
     {
+        internal MLine() { }
         public List<MLineVertex> Vertexes { get; } = new List<MLineVertex>();
-        public bool IsClosed { get; set; }
-        public netDxf.Objects.MLineStyle Style { get; set; } = new netDxf.Objects.MLineStyle("Standard");
+        internal bool IsClosed { get; set; }
+        internal netDxf.Objects.MLineStyle Style { get; set; } = new netDxf.Objects.MLineStyle("Standard");
     }
 
     public enum TextAlignment { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, BaselineLeft, BaselineCenter, BaselineRight, Aligned, Middle, Fit }
 
     public class Text : EntityObject
     {
-        public Text() { }
-        public Text(string text, Vector3 position, double height) { Value = text; Position = position; Height = height; }
+        internal Text(string text, Vector3 position, double height) { Value = text; Position = position; Height = height; }
         public string Value { get; set; } = string.Empty;
         /// <summary>The alignment point (the first point when the alignment is BaselineLeft).</summary>
         public Vector3 Position { get; set; }
-        public double Height { get; set; } = 1;
-        public double WidthFactor { get; set; } = 1;
-        public double Rotation { get; set; }
-        public TextAlignment Alignment { get; set; } = TextAlignment.BaselineLeft;
+        internal double Height { get; set; } = 1;
+        internal double WidthFactor { get; set; } = 1;
+        internal double Rotation { get; set; }
+        internal TextAlignment Alignment { get; set; } = TextAlignment.BaselineLeft;
     }
 
     public enum MTextAttachmentPoint { TopLeft = 1, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
@@ -102,14 +96,13 @@ namespace netDxf.Entities
     /// <summary>Multiline text; Value keeps the raw DXF text with its formatting codes.</summary>
     public class MText : EntityObject
     {
-        public MText() { }
         public MText(string text, Vector3 position, double height, double rectangleWidth)
         { Value = text; Position = position; Height = height; RectangleWidth = rectangleWidth; }
         public string Value { get; set; } = string.Empty;
         public Vector3 Position { get; set; }
-        public double Height { get; set; } = 1;
-        public double RectangleWidth { get; set; }
-        public double Rotation { get; set; }
+        internal double Height { get; set; } = 1;
+        internal double RectangleWidth { get; set; }
+        internal double Rotation { get; set; }
         public MTextAttachmentPoint AttachmentPoint { get; set; } = MTextAttachmentPoint.TopLeft;
     }
 
@@ -117,9 +110,9 @@ namespace netDxf.Entities
     public class AttributeDefinition : EntityObject
     {
         public AttributeDefinition(string tag) { Tag = tag; }
-        public string Tag { get; }
-        public string Prompt { get; set; } = string.Empty;
-        public string Value { get; set; } = string.Empty;
+        internal string Tag { get; }
+        internal string Prompt { get; set; } = string.Empty;
+        internal string Value { get; set; } = string.Empty;
         public Vector3 Position { get; set; }
         public double Height { get; set; } = 1;
         public double WidthFactor { get; set; } = 1;
@@ -131,19 +124,19 @@ namespace netDxf.Entities
     public class Attribute : EntityObject
     {
         internal Attribute(string tag) { Tag = tag; }
-        public Attribute(AttributeDefinition definition) : this(definition.Tag)
+        internal Attribute(AttributeDefinition definition) : this(definition.Tag)
         {
             Value = definition.Value; Position = definition.Position; Height = definition.Height;
             WidthFactor = definition.WidthFactor; Rotation = definition.Rotation; Alignment = definition.Alignment;
             Layer = definition.Layer; Color = definition.Color;
         }
-        public string Tag { get; }
+        internal string Tag { get; }
         public string Value { get; set; } = string.Empty;
         public Vector3 Position { get; set; }
         public double Height { get; set; } = 1;
-        public double WidthFactor { get; set; } = 1;
-        public double Rotation { get; set; }
-        public TextAlignment Alignment { get; set; } = TextAlignment.BaselineLeft;
+        internal double WidthFactor { get; set; } = 1;
+        internal double Rotation { get; set; }
+        internal TextAlignment Alignment { get; set; } = TextAlignment.BaselineLeft;
     }
 
     /// <summary>A block reference; gets one attribute per attribute definition of its block, keyed by tag.</summary>
@@ -154,10 +147,10 @@ namespace netDxf.Entities
             Block = block ?? throw new System.ArgumentNullException(nameof(block));
             foreach (AttributeDefinition d in block.AttributeDefinitions.Values) Attributes[d.Tag] = new Attribute(d);
         }
-        public Block Block { get; internal set; }
+        internal Block Block { get; set; }
         public Vector3 Position { get; set; }
         public Vector3 Scale { get; set; } = new Vector3(1, 1, 1);
-        public double Rotation { get; set; }
+        internal double Rotation { get; set; }
         public Dictionary<string, Attribute> Attributes { get; } = new Dictionary<string, Attribute>(System.StringComparer.OrdinalIgnoreCase);
     }
 }
@@ -167,7 +160,7 @@ namespace netDxf.Objects
     /// <summary>Multiline style; only its name is written (MLINE group 2).</summary>
     public class MLineStyle
     {
-        public MLineStyle(string name) { Name = name; }
-        public string Name { get; }
+        internal MLineStyle(string name) { Name = name; }
+        internal string Name { get; }
     }
 }

@@ -1,6 +1,5 @@
 // Stands in for the netDxf library (not served by the package registry here); holds only the members this program calls.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using netDxf.Entities;
 using netDxf.Tables;
@@ -15,15 +14,14 @@ namespace netDxf.Tables
             if (string.IsNullOrEmpty(name)) throw new ArgumentNullException(nameof(name));
             Name = name;
         }
-        public string Name { get; }
-        public override string ToString() => Name;
+        internal string Name { get; }
     }
 
     public class Layer : TableObject
     {
         public Layer(string name) : base(name) { }
-        public AciColor Color { get; set; } = AciColor.Default;
-        public bool IsVisible { get; set; } = true;
+        internal AciColor Color { get; set; } = AciColor.Default;
+        internal bool IsVisible { get; set; } = true;
     }
 
     [Flags]
@@ -34,10 +32,10 @@ namespace netDxf.Tables
     {
         public View(string name) : base(name) { }
         public Vector3 Target { get; set; }
-        public Vector3 Camera { get; set; } = new Vector3(0, 0, 1);
+        internal Vector3 Camera { get; set; } = new Vector3(0, 0, 1);
         public double Height { get; set; } = 1;
         public double Width { get; set; } = 1;
-        public double Rotation { get; set; }
+        internal double Rotation { get; set; }
         public ViewMode Viewmode { get; set; }
     }
 }
@@ -57,14 +55,12 @@ namespace netDxf.Blocks
 namespace netDxf.Collections
 {
     /// <summary>Name-keyed table (case-insensitive like DXF names), kept in insertion order.</summary>
-    public class TableObjects<T> : IEnumerable<T> where T : TableObject
+    public class TableObjects<T> where T : TableObject
     {
         readonly Dictionary<string, T> byName = new Dictionary<string, T>(StringComparer.OrdinalIgnoreCase);
-        readonly List<T> items = new List<T>();
+        internal readonly List<T> Items = new List<T>();
         /// <summary>The entry with this name, or null.</summary>
         public T this[string name] => name != null && byName.TryGetValue(name, out T t) ? t : null;
-        public int Count => items.Count;
-        public bool Contains(string name) => this[name] != null;
         /// <summary>Adds the entry; when one with the same name exists, that one is returned instead.</summary>
         public T Add(T item)
         {
@@ -72,15 +68,13 @@ namespace netDxf.Collections
             T existing = this[item.Name];
             if (existing != null) return existing;
             byName.Add(item.Name, item);
-            items.Add(item);
+            Items.Add(item);
             return item;
         }
-        public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public sealed class Layers : TableObjects<Layer> { }
-    public sealed class Views : TableObjects<View> { }
+    internal sealed class Views : TableObjects<View> { }
     public sealed class BlockRecords : TableObjects<netDxf.Blocks.Block> { }
 
     /// <summary>The entities of a block.</summary>
