@@ -44,4 +44,26 @@ namespace Lanvano.Tests
             Assert.False(string.IsNullOrEmpty(error.Message));
         }
     }
+
+    public class ProgressBarColumnTests
+    {
+        // A new bound reaches the template, for rows still to come, and every row already in
+        // the grid.
+        [Fact]
+        public void MaximumReachesTemplateAndEveryRow()
+        {
+            var grid = new DataGridView();
+            var column = new DataGridViewProgressBarColumn();
+            grid.Columns.Add(column);
+            grid.Rows.Add(2);
+
+            column.Maximum = 250;
+
+            Assert.Equal(250, ((DataGridViewProgressBarCell)column.CellTemplate).Maximum);
+            foreach (DataGridViewRow row in grid.Rows)
+                Assert.Equal(250, ((DataGridViewProgressBarCell)row.Cells[column.Index]).Maximum);
+            grid.Rows.Add();
+            Assert.Equal(250, ((DataGridViewProgressBarCell)grid.Rows[grid.Rows.Count - 1].Cells[column.Index]).Maximum);
+        }
+    }
 }
