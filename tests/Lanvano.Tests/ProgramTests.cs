@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using a;
 using Xunit;
@@ -64,6 +67,29 @@ namespace Lanvano.Tests
                 Assert.Equal(250, ((DataGridViewProgressBarCell)row.Cells[column.Index]).Maximum);
             grid.Rows.Add();
             Assert.Equal(250, ((DataGridViewProgressBarCell)grid.Rows[grid.Rows.Count - 1].Cells[column.Index]).Maximum);
+        }
+    }
+
+    public class PointTableTests
+    {
+        // The point-pair dialog writes a header, then one line per row; a blank name is saved as
+        // the row's 1-based number and every line ends with the separator.
+        [Fact]
+        public void SaveWritesHeaderAndNumbersBlankNames()
+        {
+            using (var dialog = new DeploymentSettings())
+            {
+                var grid = (DataGridView)typeof(DeploymentSettings).GetField("dataGridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                grid.Rows.Add("A1", "1", "2", "100.5", "200.25");
+                grid.Rows.Add(" ", "1", "3", "101", "201");
+                string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+
+                typeof(DeploymentSettings).GetMethod("SaveFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { file });
+
+                string[] lines = File.ReadAllLines(file, Encoding.Default);
+                File.Delete(file);
+                Assert.Equal(new[] { ";№ объекта;№ точки;X, м;Y, м", "A1;1;2;100.5;200.25;", "2;1;3;101;201;" }, lines);
+            }
         }
     }
 }
