@@ -59,8 +59,8 @@ namespace a
     internal static class PageResolver { internal static string OpenStore(System.IO.TextReader r) { return r.ReadLine(); } }
     // new List<PcitureInfo>()
     internal static class PageService { internal static List<PcitureInfo> OpenStore() { return new List<PcitureInfo>(); } }
-    // ToolStripItem.Text = value
-    internal static class PageStack { internal static void OpenStore(ToolStripItem i, string text) { i.Text = text; } }
+    // ToolStripItem.Name = value
+    internal static class PageStack { internal static void OpenStore(ToolStripItem i, string name) { i.Name = name; } }
     // FolderBrowserDialog.SelectedPath
     internal static class PageStream { internal static string OpenStore(FolderBrowserDialog d) { return d.SelectedPath; } }
     // Control.Invoke(Delegate)

@@ -47,8 +47,8 @@ namespace a
     internal static class PluginTable { internal static void OpenStore<T>(List<T> list, T item) { list.Add(item); } }
     // new StreamReader(Stream)
     internal static class PluginType { internal static System.IO.StreamReader OpenStore(System.IO.Stream s) { return new System.IO.StreamReader(s); } }
-    // Dictionary.Add(key, value)
-    internal static class ProcessAttribute { internal static void OpenStore<K, V>(Dictionary<K, V> d, K key, V value) { d.Add(key, value); } }
+    // Dictionary indexer set
+    internal static class ProcessAttribute { internal static void OpenStore<K, V>(Dictionary<K, V> d, K key, V value) { d[key] = value; } }
     // MatchCollection.Count
     internal static class ProcessConverter { internal static int OpenStore(System.Text.RegularExpressions.MatchCollection m) { return m.Count; } }
     // Control.BackgroundImage = value
@@ -89,8 +89,8 @@ namespace a
     internal static class ProjectSerializer { internal static void OpenStore<T>(List<T> list, T item) { list.Add(item); } }
     // Enumerable.ToList(IEnumerable<T>)
     internal static class ProjectService { internal static List<T> OpenStore<T>(List<T> list) { return System.Linq.Enumerable.ToList(list); } }
-    // Path.GetFileName(string)
-    internal static class ProjectStream { internal static string OpenStore(string p) { return System.IO.Path.GetFileName(p); } }
+    // Path.GetFileNameWithoutExtension(string)
+    internal static class ProjectStream { internal static string OpenStore(string p) { return System.IO.Path.GetFileNameWithoutExtension(p); } }
     // List<T>.Count
     internal static class ProjectType { internal static int OpenStore<T>(List<T> list) { return list.Count; } }
 }

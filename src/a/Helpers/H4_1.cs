@@ -84,8 +84,8 @@ namespace a
     internal static class SolutionAttribute { internal static Regex OpenStore(string pattern, RegexOptions o) { return new Regex(pattern, o); } }
     // IEnumerable<Line>.GetEnumerator
     internal static class SolutionConverter { internal static IEnumerator<netDxf.Entities.Line> OpenStore(IEnumerable<netDxf.Entities.Line> e) { return e.GetEnumerator(); } }
-    // DateTime.Hour
-    internal static class SolutionEditor { internal static int OpenStore(ref DateTime d) { return d.Hour; } }
+    // DateTime.Year
+    internal static class SolutionEditor { internal static int OpenStore(ref DateTime d) { return d.Year; } }
     // GroupBox.TabStop = value
     internal static class SolutionLayout { internal static void OpenStore(GroupBox g, bool v) { g.TabStop = v; } }
     // Control.AutoSize = value

@@ -44,8 +44,8 @@ namespace a
     internal static class TextFileEditor { internal static Font OpenStore(string family, float size, FontStyle style, GraphicsUnit unit, byte charSet) { return new Font(family, size, style, unit, charSet); } }
     // string.Concat(string[])
     internal static class TextFileEventArgs { internal static string OpenStore(string[] parts) { return string.Concat(parts); } }
-    // DateTime.Year
-    internal static class TextFileList { internal static int OpenStore(ref DateTime d) { return d.Year; } }
+    // DateTime.Day
+    internal static class TextFileList { internal static int OpenStore(ref DateTime d) { return d.Day; } }
     // DataGridView.ColumnHeadersHeightSizeMode = value
     internal static class TextFileManager { internal static void OpenStore(DataGridView g, DataGridViewColumnHeadersHeightSizeMode m) { g.ColumnHeadersHeightSizeMode = m; } }
     // MessageBox.Show(text, caption, buttons, icon)
@@ -134,8 +134,8 @@ namespace a
     internal static class VectorHelper { internal static void OpenStore(List<List<double>> l, List<double> item) { l.Add(item); } }
     // FileDialog.FileName
     internal static class VectorInfo { internal static string OpenStore(FileDialog d) { return d.FileName; } }
-    // List<DeviceConverter>.Add
-    internal static class VectorLayout { internal static void OpenStore<T>(List<T> l, T item) { l.Add(item); } }
+    // List<DeviceConverter>.Remove
+    internal static class VectorLayout { internal static bool OpenStore<T>(List<T> l, T item) { return l.Remove(item); } }
     // IEnumerable<LwPolyline>.GetEnumerator
     internal static class VectorOptions { internal static IEnumerator<netDxf.Entities.LwPolyline> OpenStore(IEnumerable<netDxf.Entities.LwPolyline> e) { return e.GetEnumerator(); } }
     // TabPage.Location = value
