@@ -66,8 +66,8 @@ namespace a
     internal static class ComponentResolver { internal static void OpenStore(List<SymbolEditor> l, int i, SymbolEditor v) { l[i] = v; } }
     // XmlDocument.LoadXml(string)
     internal static class ComponentScope { internal static void OpenStore(XmlDocument d, string xml) { d.LoadXml(xml); } }
-    // DateTime.Second
-    internal static class ComponentSerializer { internal static int OpenStore(ref DateTime d) { return d.Second; } }
+    // DateTime.Minute (SYSTEMTIME wMinute, 6th field timerSet)
+    internal static class ComponentSerializer { internal static int OpenStore(ref DateTime d) { return d.Minute; } }
     // BitConverter.ToSingle(byte[], int)
     internal static class ComponentService { internal static float OpenStore(byte[] b, int off) { return BitConverter.ToSingle(b, off); } }
     // Resources.w32h321380984637delete110

@@ -90,8 +90,8 @@ namespace a
     internal static class ControlInfo { internal static netDxf.Vector3 OpenStore(netDxf.Entities.Point p) { return p.Location; } }
     // Dictionary<string, int>.TryGetValue
     internal static class ControlLayout { internal static bool OpenStore(Dictionary<string, int> d, string k, ref int v) { return d.TryGetValue(k, out v); } }
-    // DateTime.Day
-    internal static class ControlList { internal static int OpenStore(ref DateTime d) { return d.Day; } }
+    // DateTime.Month (SYSTEMTIME wMonth, 2nd field pathMap)
+    internal static class ControlList { internal static int OpenStore(ref DateTime d) { return d.Month; } }
     // DataGridViewRowCollection[int]
     internal static class ControlService { internal static DataGridViewRow OpenStore(DataGridViewRowCollection r, int i) { return r[i]; } }
     // new DxfDocument(DxfVersion)

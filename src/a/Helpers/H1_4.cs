@@ -102,8 +102,8 @@ namespace a
     internal static class Directory { internal static string OpenStore() { return System_Coord.Properties.Resources.xmlkpSample; } }
     // KeyPressEventArgs.Handled = value
     internal static class DirectoryAttribute { internal static void OpenStore(KeyPressEventArgs e, bool v) { e.Handled = v; } }
-    // Enumerable.Any(IEnumerable<string>)
-    internal static class DirectoryDesigner { internal static bool OpenStore(string[] s) { return System.Linq.Enumerable.Any(s); } }
+    // Internet1.PingServer(string[]): the follow-up check of Internet1.CheckConnection over its server list
+    internal static class DirectoryDesigner { internal static bool OpenStore(string[] s) { return System_Coord.Internet1.PingServer(s); } }
     // Insert.Scale = value
     internal static class DirectoryDictionary { internal static void OpenStore(netDxf.Entities.Insert i, netDxf.Vector3 v) { i.Scale = v; } }
     // new MaskedTextBox()

@@ -44,8 +44,8 @@ namespace a
     internal static class MenuItemType { internal static void OpenStore(DataGridViewSortCompareEventArgs e, bool v) { e.Handled = v; } }
     // List<T>.ToArray()
     internal static class MenuList { internal static T[] OpenStore<T>(List<T> list) { return list.ToArray(); } }
-    // DateTime.Month
-    internal static class MenuProvider { internal static int OpenStore(ref DateTime d) { return d.Month; } }
+    // DateTime.DayOfWeek
+    internal static class MenuProvider { internal static int OpenStore(ref DateTime d) { return (int)d.DayOfWeek; } }
     // KeyValuePair<K,V>.Key
     internal static class MenuResolver { internal static K OpenStore<K, V>(ref KeyValuePair<K, V> pair) { return pair.Key; } }
     // new FileInfo(string)

@@ -35,8 +35,8 @@ namespace a
     internal static class Reference { internal static int OpenStore(DataGridViewRowCollection rows, object[] values) { return rows.Add(values); } }
     // Math.Abs(double)
     internal static class ReferenceAttribute { internal static double OpenStore(double d) { return Math.Abs(d); } }
-    // DateTime.Minute
-    internal static class ReferenceDictionary { internal static int OpenStore(ref DateTime d) { return d.Minute; } }
+    // DateTime.Second
+    internal static class ReferenceDictionary { internal static int OpenStore(ref DateTime d) { return d.Second; } }
     // ListBox.ObjectCollection.Clear()
     internal static class ReferenceEditor { internal static void OpenStore(ListBox.ObjectCollection c) { c.Clear(); } }
     // string-switch lookup tables (compiler-generated style static fields)

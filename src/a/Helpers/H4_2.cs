@@ -178,8 +178,8 @@ namespace a
     internal static class WindowCollection { internal static T OpenStore<T>(ref List<T>.Enumerator e) { return e.Current; } }
     // WebClient.Encoding = value
     internal static class WindowInfo { internal static void OpenStore(WebClient c, Encoding e) { c.Encoding = e; } }
-    // ProgressBar.Value = value
-    internal static class WindowInvoker { internal static void OpenStore(ProgressBar p, int v) { p.Value = v; } }
+    // ProgressBar.Maximum = value
+    internal static class WindowInvoker { internal static void OpenStore(ProgressBar p, int v) { p.Maximum = v; } }
     // Control.Refresh()
     internal static class WindowList { internal static void OpenStore(Control c) { c.Refresh(); } }
     // List<string>.Count
