@@ -50,7 +50,7 @@ namespace a
         }
 
         // Job started on its own thread by the Start/Stop click handler in CommandStack.5.cs. The
-        // job body is not present in any part of the form; OpenStore is left empty for the lead.
+        // job body is not present in any part of the form, so OpenStore does nothing.
         private sealed class FileType
         {
             public CommandStack aet;
