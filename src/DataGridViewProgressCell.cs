@@ -50,7 +50,12 @@ internal class DataGridViewProgressCell : DataGridViewImageCell
     {
         Rectangle textBounds = default(Rectangle);
         // The value must be an object[] with the progress as int at [0] and the caption as string
-        // at [1]; anything else throws.
+        // at [1]; a value that is not an object[] paints an empty cell.
+        if (!(value is object[]))
+        {
+            base.Paint(g, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
+            return;
+        }
         int progressVal = (int)((object[])value)[0];
         string text = (string)((object[])value)[1];
         // Zero is drawn as 1%, so a 100-pixel-wide cell still shows a 1-pixel bar.
@@ -70,12 +75,18 @@ internal class DataGridViewProgressCell : DataGridViewImageCell
             _ProgressBarColor = DataGridViewProgressColumn._ProgressBarColor;
             // The width is value% of 98% of the cell, starting 2 pixels in. For example, 50 in a
             // 200-pixel cell gives 0.5 * 200 * 0.98 = 98 pixels.
-            g.FillRectangle(new SolidBrush(_ProgressBarColor), cellBounds.X + 2, cellBounds.Y + 2, Convert.ToInt32(percentage * cellBounds.Width * 0.98f), cellBounds.Height - 4);
+            using (SolidBrush brush = new SolidBrush(_ProgressBarColor))
+            {
+                g.FillRectangle(brush, cellBounds.X + 2, cellBounds.Y + 2, Convert.ToInt32(percentage * cellBounds.Width * 0.98f), cellBounds.Height - 4);
+            }
         }
         else
         {
             _ProgressBarColor = DataGridViewProgressColumn._ProgressBarColor;
-            g.FillRectangle(new SolidBrush(_ProgressBarColor), 0, 0, 0, 0);
+            using (SolidBrush brush = new SolidBrush(_ProgressBarColor))
+            {
+                g.FillRectangle(brush, 0, 0, 0, 0);
+            }
         }
 
         TextFormatFlags flags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter;
