@@ -33,10 +33,10 @@ public class DataGridViewProgressColumn : DataGridViewImageColumn
         }
         set
         {
-            // Null is accepted. A non-null template is accepted only when DataGridViewProgressCell
-            // can be assigned to its type.
+            // Null is accepted. A non-null template is accepted only when its type
+            // can be assigned to DataGridViewProgressCell.
             if (value != null &&
-                !value.GetType().IsAssignableFrom(typeof(DataGridViewProgressCell)))
+                !typeof(DataGridViewProgressCell).IsAssignableFrom(value.GetType()))
             {
                 throw new InvalidCastException(Program.rm.GetString("DataGridViewProgress1"));
             }
