@@ -137,14 +137,14 @@ namespace Keystone.Server { class AddinTable
                     Dictionary<string, object> geometry = (Dictionary<string, object>)WindowAttribute.OpenStore(feature, StreamSite.OpenStore(5790));
                     if (PackageInfo.OpenStore(geometry, StreamSite.OpenStore(31251)))
                     {
-                        object[] rings = (object[])WindowAttribute.OpenStore(geometry, StreamSite.OpenStore(31251));
-                        for (int ringIndex = ComponentSet.OpenStore(23792); ringIndex < rings.Length; ringIndex += ComponentSet.OpenStore(23812))
+                        ArrayList rings = (ArrayList)WindowAttribute.OpenStore(geometry, StreamSite.OpenStore(31251));
+                        for (int ringIndex = ComponentSet.OpenStore(23792); ringIndex < rings.Count; ringIndex += ComponentSet.OpenStore(23812))
                         {
                             ResourceDictionary contour = new ResourceDictionary();
-                            object[] points = (object[])rings[ringIndex];
+                            ArrayList points = (ArrayList)rings[ringIndex];
                             foreach (object point in points)
                             {
-                                object[] coordinates = (object[])point;
+                                ArrayList coordinates = (ArrayList)point;
                                 SymbolEditor vertex = new SymbolEditor();
                                 vertex.pathMap = MenuStream.aja(TextFileAttribute.OpenStore(coordinates[ComponentSet.OpenStore(23800)]));
                                 vertex.variableCache = MenuStream.aja(TextFileAttribute.OpenStore(coordinates[ComponentSet.OpenStore(23804)]));
@@ -199,14 +199,14 @@ namespace Keystone.Server { class AddinTable
                             // method.
                             if (PackageInfo.OpenStore(geometry, StreamSite.OpenStore(31344)))
                             {
-                                object[] rings = (object[])WindowAttribute.OpenStore(geometry, StreamSite.OpenStore(31344));
-                                for (int ringIndex = ComponentSet.OpenStore(23860); ringIndex < rings.Length; ringIndex += ComponentSet.OpenStore(23880))
+                                ArrayList rings = (ArrayList)WindowAttribute.OpenStore(geometry, StreamSite.OpenStore(31344));
+                                for (int ringIndex = ComponentSet.OpenStore(23860); ringIndex < rings.Count; ringIndex += ComponentSet.OpenStore(23880))
                                 {
                                     ResourceDictionary contour = new ResourceDictionary();
-                                    object[] points = (object[])rings[ringIndex];
+                                    ArrayList points = (ArrayList)rings[ringIndex];
                                     foreach (object point in points)
                                     {
-                                        object[] coordinates = (object[])point;
+                                        ArrayList coordinates = (ArrayList)point;
                                         SymbolEditor vertex = new SymbolEditor();
                                         vertex.pathMap = MenuStream.aja(TextFileAttribute.OpenStore(coordinates[ComponentSet.OpenStore(23868)]));
                                         vertex.variableCache = MenuStream.aja(TextFileAttribute.OpenStore(coordinates[ComponentSet.OpenStore(23872)]));
@@ -240,8 +240,8 @@ namespace Keystone.Server { class AddinTable
             Dictionary<string, object> unused = AspectStream.OpenStore(); int index = ComponentSet.OpenStore(23896); List<string> result = IconLayout.OpenStore();
             if (PackageInfo.OpenStore(data, StreamSite.OpenStore(5383)))
             {
-                // Here the feature list and nested arrays are cast to ArrayList, unlike the
-                // object[] casts in the query methods.
+                // Here the feature list and nested arrays are cast to ArrayList, as in the
+                // query methods.
                 ArrayList features = (ArrayList)WindowAttribute.OpenStore(data, StreamSite.OpenStore(5383));
                 for (index = ComponentSet.OpenStore(23900); index < DeploymentContext.OpenStore(features); index += ComponentSet.OpenStore(23904))
                 {
