@@ -71,18 +71,20 @@ namespace System_Coord
         {
             // An empty list returns false. A null list throws on Length.
             bool success = false;
-            System.Net.NetworkInformation.Ping pingSender = a.ViewManager.OpenStore();
-            for (int i = 0; i < serverList.Length; i += 1)
+            using (System.Net.NetworkInformation.Ping pingSender = a.ViewManager.OpenStore())
             {
-
-                System.Net.NetworkInformation.PingReply reply = a.AspectList.OpenStore(pingSender, serverList[i]);
-                // A reply counts only when the value cast to int is zero. The first such host ends
-                // the loop.
-                success = (int)a.FunctionProvider.OpenStore(reply) == 0;
-                if (success)
+                for (int i = 0; i < serverList.Length; i += 1)
                 {
-                    break;
-                    
+
+                    System.Net.NetworkInformation.PingReply reply = a.AspectList.OpenStore(pingSender, serverList[i]);
+                    // A reply counts only when the value cast to int is zero. The first such host ends
+                    // the loop.
+                    success = (int)a.FunctionProvider.OpenStore(reply) == 0;
+                    if (success)
+                    {
+                        break;
+                        
+                    }
                 }
             }
             return success;
