@@ -169,6 +169,10 @@ namespace a
 		/// </summary>
 		private void OpenStore(object d, EventArgs g)
 		{
+			if (ProjectCollection.OpenStore(es) == ComponentSet.OpenStore(4284))
+			{
+				return;
+			}
 			if (TemplateStream.OpenStore(EmulatorTable.agu(ConfigCollection.OpenStore(pathMap, ProjectCollection.OpenStore(es))).variableCache, ""))
 			{
 				PathAttribute.OpenStore(ex, ComponentSet.OpenStore(4276) != 0);
