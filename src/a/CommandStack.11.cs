@@ -443,7 +443,7 @@ namespace a
 		/// <summary>
 		/// Converts the contours' coordinates and writes them to path. When neither parameter set
 		/// has a variableCache, the method returns before any writer runs. Any exception inside is
-		/// caught and dropped, so the caller gets no signal of a failed conversion or write.
+		/// caught and its message is shown, so a failed conversion or write is reported.
 		/// </summary>
 		private void UpdateProject(List<DeviceConverter> contours, string path)
 		{
@@ -595,8 +595,9 @@ namespace a
 					NodeTable.OpenStore(this.xn, progress, progressState);
 				}
 			}
-			catch
+			catch (System.Exception ex)
 			{
+				ComponentConverter.OpenStore(StoreResolver.OpenStore(ex));
 			}
 		}
 		/// <summary>
