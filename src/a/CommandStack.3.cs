@@ -366,7 +366,7 @@ namespace @a
             separators[@a.ComponentSet.OpenStore(24936)] = @a.StreamSite.OpenStore(2820);
             string[] fields = @a.ImageEditor.OpenStore(text, separators, (StringSplitOptions) @a.ComponentSet.OpenStore(24940));
             // A row where either field fails the BitmapLoader check is written exactly as read.
-            if (@a.BitmapLoader.OpenStore(fields[firstColumn]))
+            if (fields.Length > Math.Max(firstColumn, secondColumn) && @a.BitmapLoader.OpenStore(fields[firstColumn]))
             {
               if (@a.BitmapLoader.OpenStore(fields[secondColumn]))
               {
@@ -384,11 +384,11 @@ namespace @a
                 // format string, and post-processed by FormSet with the same pair of strings the
                 // table writer uses. Only then does it replace the old field text in the line.
                 double x = @a.PackageScope.OpenStore(point.variableCache, @a.ComponentSet.OpenStore(24944));
-                line = @a.FormSet.OpenStore(currentLine, oldX, @a.FormSet.OpenStore(@a.FunctionToken.OpenStore(ref x, @a.StreamSite.OpenStore(2282)), @a.StreamSite.OpenStore(7148), @a.StreamSite.OpenStore(7151)));
+                line = ReplaceField(currentLine, fields, firstColumn, @a.FormSet.OpenStore(@a.FunctionToken.OpenStore(ref x, @a.StreamSite.OpenStore(2282)), @a.StreamSite.OpenStore(7148), @a.StreamSite.OpenStore(7151)));
                 string updatedLine = line;
                 string oldY = fields[secondColumn];
                 double y = @a.PackageScope.OpenStore(point.pathMap, @a.ComponentSet.OpenStore(24948));
-                line = @a.FormSet.OpenStore(updatedLine, oldY, @a.FormSet.OpenStore(@a.FunctionToken.OpenStore(ref y, @a.StreamSite.OpenStore(2282)), @a.StreamSite.OpenStore(7148), @a.StreamSite.OpenStore(7151)));
+                line = ReplaceField(updatedLine, fields, secondColumn, @a.FormSet.OpenStore(@a.FunctionToken.OpenStore(ref y, @a.StreamSite.OpenStore(2282)), @a.StreamSite.OpenStore(7148), @a.StreamSite.OpenStore(7151)));
               }
             }
             @a.TemplateTable.OpenStore(writer, line);
@@ -405,6 +405,21 @@ namespace @a
         if (reader != null)
           @a.ConnectionSite.OpenStore(reader);
       }
+    }
+
+    /// <summary>
+    /// Puts value in place of the field at column, found in line after the fields before it, so
+    /// the same text elsewhere in the line and the separators stay as read.
+    /// </summary>
+    private static string ReplaceField(string line, string[] fields, int column, string value)
+    {
+      int start = 0;
+      for (int i = 0; i < column; i++)
+        start = line.IndexOf(fields[i], start, StringComparison.Ordinal) + fields[i].Length;
+      string old = fields[column];
+      start = line.IndexOf(old, start, StringComparison.Ordinal);
+      fields[column] = value;
+      return line.Substring(0, start) + value + line.Substring(start + old.Length);
     }
 
     /// <summary>
