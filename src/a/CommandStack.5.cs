@@ -281,7 +281,7 @@ namespace a
                 text.Position = new netDxf.Vector3(point.pathMap, point.variableCache, 0);
             }
             bool returnOfSave = document.Save(targetFile, ChangedText != 0);
-            return ChangedText != 0;
+            return returnOfSave;
         }
 
         /// <summary>
