@@ -145,6 +145,9 @@ namespace a
                 this.ul.de = this.ul.de + ComponentSet.age(28400);
             }
 
+            try
+            {
+
             // Builds the file list from uc and hands it to LineInfo. uc is then rebuilt, starting
             // from the entry at one index, and the loop appends each later entry in list order,
             // joined with a separator string.
@@ -313,13 +316,17 @@ namespace a
                 UpdateProject(results, uv);
             }
 
-            // Reverses the shift applied to ul before conversion, with opposite signs and its own
-            // constants.
-            if (this.uj != null && this.uj.ds != null)
+            }
+            finally
             {
-                this.ul.dc = this.ul.dc + ComponentSet.age(28548);
-                this.ul.dd = this.ul.dd - ComponentSet.age(28556);
-                this.ul.de = this.ul.de - ComponentSet.age(28564);
+                // Reverses the shift applied to ul before conversion, with opposite signs and its own
+                // constants.
+                if (this.uj != null && this.uj.ds != null)
+                {
+                    this.ul.dc = this.ul.dc + ComponentSet.age(28548);
+                    this.ul.dd = this.ul.dd - ComponentSet.age(28556);
+                    this.ul.de = this.ul.de - ComponentSet.age(28564);
+                }
             }
         }
 
@@ -376,11 +383,11 @@ namespace a
             // The archive path is transformed by FormSet with two strings and appended to a
             // prefix, joined by NodeEventArgs to a part taken from uv, combined with ur and passed
             // through RegisterPage, so each archive gets its own output name.
-            uv = RegisterPage(AddinList.OpenStore(NodeEventArgs.OpenStore(NodeSite.OpenStore(uv), AddinList.OpenStore(StreamSite.OpenStore(38960), FormSet.OpenStore(path, StreamSite.OpenStore(7297), StreamSite.OpenStore(38957)))), ur));
+            string archiveOutput = RegisterPage(AddinList.OpenStore(NodeEventArgs.OpenStore(NodeSite.OpenStore(uv), AddinList.OpenStore(StreamSite.OpenStore(38960), FormSet.OpenStore(path, StreamSite.OpenStore(7297), StreamSite.OpenStore(38957)))), ur));
 
             if (PackageLoader.OpenStore(results) > ComponentSet.OpenStore(28596))
             {
-                UpdateProject(results, uv);
+                UpdateProject(results, archiveOutput);
             }
         }
 
