@@ -502,9 +502,12 @@ namespace a
 				}
 			}
 			netDxf.Tables.View view = DiskSerializer.OpenStore(StreamSite.OpenStore(38516));
-			ViewDictionary.OpenStore(view, new netDxf.Vector3((DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38537)) + DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38546)))/ComponentSet.age(27816), (DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38555)) + DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38564)))/ComponentSet.age(27824), ComponentSet.age(27832)));
-			MethodSite.OpenStore(view, DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38555)) - DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38564)));
-			NetworkLayout.OpenStore(view, DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38537)) - DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38546)));
+			if (dictionary != null)
+			{
+				ViewDictionary.OpenStore(view, new netDxf.Vector3((DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38537)) + DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38546)))/ComponentSet.age(27816), (DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38555)) + DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38564)))/ComponentSet.age(27824), ComponentSet.age(27832)));
+				MethodSite.OpenStore(view, DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38555)) - DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38564)));
+				NetworkLayout.OpenStore(view, DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38537)) - DatabaseProvider.OpenStore(dictionary, StreamSite.OpenStore(38546)));
+			}
 			ResourceScope.OpenStore(view, (netDxf.Tables.ViewMode)ComponentSet.OpenStore(27840));
 			bool saved = LineType.OpenStore(dxfDocument, path, ComponentSet.OpenStore(27844)!=0);
 			dxfDocument = null;
