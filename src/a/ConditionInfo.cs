@@ -85,7 +85,7 @@ namespace a
                 string path = DockingPaneList.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(node), StreamSite.OpenStore(5072)));
                 if (StubToken.OpenStore(path, DialogProvider.OpenStore(path) - ComponentSet.OpenStore(1648)) != ComponentSet.OpenStore(1652))
                     path = DiskEditor.OpenStore(path, (object)(char)ComponentSet.OpenStore(1656));
-                name = AddinList.OpenStore(DockingPaneList.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(node), StreamSite.OpenStore(5072))), name);
+                name = AddinList.OpenStore(path, name);
                 if (OpenStore(name, (char)ComponentSet.OpenStore(1660)) >= ComponentSet.OpenStore(1664))
                     return;
                 OpenStore(ToolboxScope.OpenStore(node), ref name);
@@ -136,9 +136,9 @@ namespace a
 
         /// <summary>
         /// Adds one row per distinct section name across all files. The first file that holds a
-        /// name wins, and the same name later in that file or another file is skipped. Section
-        /// queries are tried in a fixed order and the first that finds nodes is used. The same
-        /// XmlDocument is reloaded for each file.
+        /// name wins, and the same name already in dgv, later in that file or in another file is
+        /// skipped. Section queries are tried in a fixed order and the first that finds nodes is
+        /// used. The same XmlDocument is reloaded for each file.
         /// </summary>
         internal static void OpenStore(string[] files, ref DataGridView dgv)
         {
@@ -146,6 +146,11 @@ namespace a
             // earlier one, added rows.
             строки_добавлены = ComponentSet.OpenStore(1696) != 0;
             List<string> имена_в_файлах_проекта = IconLayout.OpenStore();
+            foreach (DataGridViewRow row in NetworkSite.OpenStore(dgv))
+            {
+                DataGridViewCell cell = PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(1748));
+                DomainSettings.OpenStore(имена_в_файлах_проекта, TextFileAttribute.OpenStore(ImageSerializer.OpenStore(cell)));
+            }
             XmlNode typeNode = null;
             string sectionName = "";
             string sectionType = "";
@@ -224,11 +229,6 @@ namespace a
                         }
                     }
                 }
-            }
-            foreach (DataGridViewRow row in NetworkSite.OpenStore(dgv))
-            {
-                DataGridViewCell cell = PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(1748));
-                DomainSettings.OpenStore(имена_в_файлах_проекта, TextFileAttribute.OpenStore(ImageSerializer.OpenStore(cell)));
             }
         }
 
