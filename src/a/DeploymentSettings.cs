@@ -68,6 +68,8 @@ namespace a
         private void LoadFile(string path)
         {
             int rowIndex = 0;
+            try
+            {
             Encoding encoding = DirectoryInfo.OpenStore(path);
             using (StreamReader reader = new StreamReader(path, encoding))
             {
@@ -106,6 +108,11 @@ namespace a
                                     rowIndex++;
                                 }
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message);
             }
         }
         private void SaveButton_Click(object sender, EventArgs e)
