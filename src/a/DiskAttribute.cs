@@ -522,9 +522,16 @@ namespace a
 				for (int i = ComponentSet.OpenStore(572); i < array.Length; i += ComponentSet.OpenStore(580))
 				{
 					string path = array[i];
-					// Loading sits outside the try. Only the rewrite below has its exceptions
+					// A file that does not load is skipped. The rewrite below has its exceptions
 					// swallowed, and after it the document is queried as loaded.
-					EmulatorLoader.OpenStore(xmlDocument, path);
+					try
+					{
+						EmulatorLoader.OpenStore(xmlDocument, path);
+					}
+					catch (XmlException)
+					{
+						continue;
+					}
 					try
 					{
 						if (XmlFileStream.OpenStore(xmlDocument) != null && AssemblySite.OpenStore(DatabaseManager.OpenStore(XmlFileStream.OpenStore(xmlDocument)), ""))
@@ -571,7 +578,14 @@ namespace a
 					for (int j = ComponentSet.OpenStore(588); j < array2.Length; j += ComponentSet.OpenStore(596))
 					{
 						string path2 = array2[j];
-						EmulatorLoader.OpenStore(xmlDocument, path2);
+						try
+						{
+							EmulatorLoader.OpenStore(xmlDocument, path2);
+						}
+						catch (XmlException)
+						{
+							continue;
+						}
 						try
 						{
 							if (XmlFileStream.OpenStore(xmlDocument) != null && AssemblySite.OpenStore(DatabaseManager.OpenStore(XmlFileStream.OpenStore(xmlDocument)), ""))
@@ -995,6 +1009,10 @@ namespace a
 										{
 											xmlNode4 = IconOptions.OpenStore(xmlNode3, StreamSite.OpenStore(3236));
 										}
+										if (xmlNode4 == null)
+										{
+											continue;
+										}
 										XmlNode node = IconOptions.OpenStore(xmlNode4, StreamSite.OpenStore(3299));
 										XmlNode node2 = IconOptions.OpenStore(xmlNode4, StreamSite.OpenStore(3308));
 										XmlNode node3 = IconOptions.OpenStore(xmlNode4, StreamSite.OpenStore(3317));
@@ -1078,6 +1096,7 @@ namespace a
 			DialogResult dialogResult = PaneFactory.OpenStore(conditionInfo);
 			if (ComponentSet.OpenStore(668) == (int)NodeHelper.OpenStore(conditionInfo))
 			{
+				bool saveKey = false;
 				ProcessCollection processCollection = new ProcessCollection();
 				DialogResult dialogResult2 = GroupService.OpenStore(processCollection, this);
 				if (ComponentSet.OpenStore(672) == (int)NodeHelper.OpenStore(processCollection))
@@ -1093,11 +1112,9 @@ namespace a
 						{
 							IconDictionary.OpenStore(m, ClientEventArgs.OpenStore(DialogOptions.OpenStore(m)) - ComponentSet.OpenStore(680));
 						}
-						// The save runs before the points are written and ReducePciture
-						// recomputes. It therefore stores the field values as they are at this
-						// moment, not the new result.
-						RegistryProvider.OpenStore(this);
-						OptionsSettings.dm = (ComponentSet.OpenStore(684) != 0);
+						// The save waits until the points are written and ReducePciture
+						// recomputes, so it stores the new result.
+						saveKey = true;
 					}
 				}
 				// These lines run whether or not the import dialog was confirmed. Only the
@@ -1109,6 +1126,11 @@ namespace a
 				// ReducePciture reparses the text just written, so these four strings must stay in
 				// a format its regex accepts.
 				ReducePciture(PaneManager.OpenStore(), StubSettings.OpenStore());
+				if (saveKey)
+				{
+					RegistryProvider.OpenStore(this);
+					OptionsSettings.dm = (ComponentSet.OpenStore(684) != 0);
+				}
 			}
 		}
 
