@@ -140,6 +140,7 @@ namespace a
                     OptionsSettings.dm = true;
                 }
             }
+            dialog.Dispose();
         }
 
         protected override void Dispose(bool disposing)
