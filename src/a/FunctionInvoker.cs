@@ -516,7 +516,10 @@ namespace a
                                     }
                                 }
                             }
-                            catch { }
+                            catch
+                            {
+                                ComponentConverter.OpenStore(AddinList.OpenStore(StreamSite.OpenStore(53231), DockingPaneResolver.OpenStore(group.aeb, index).adp));
+                            }
                     }
                 }
                 finally
@@ -848,7 +851,10 @@ namespace a
                                     index-= ComponentSet.OpenStore(35280);
                                 }
                             }
-                            catch { }
+                            catch
+                            {
+                                ComponentConverter.OpenStore(AddinList.OpenStore(StreamSite.OpenStore(53231), DockingPaneResolver.OpenStore(group.aeb, index).adp));
+                            }
                     }
                 }
                 finally
@@ -1095,7 +1101,10 @@ namespace a
                                                         if(ConfigSerializer.OpenStore(DriveCollection.OpenStore(TextFileAttribute.OpenStore(part.pathMap[ComponentSet.OpenStore(35420)])), StreamSite.OpenStore(50911)))
                                                             partNode=AssistantProvider.OpenStore(ContextQueue.OpenStore(wrapperNode, StreamSite.OpenStore(50936)));
                                                         else
-                                                            continue;
+                                                            if(ConfigSerializer.OpenStore(DriveCollection.OpenStore(TextFileAttribute.OpenStore(part.pathMap[ComponentSet.OpenStore(35420)])), StreamSite.OpenStore(50961)))
+                                                                partNode=AssistantProvider.OpenStore(ContextQueue.OpenStore(wrapperNode, StreamSite.OpenStore(50970)));
+                                                            else
+                                                                continue;
                                             BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(partNode), StreamSite.OpenStore(5072)), part.adp);
                                             IconOptions.OpenStore(partNode, StreamSite.OpenStore(51422));
                                             AddinTable.OpenStore(partNode, StreamSite.OpenStore(51667), (object)FormSet.OpenStore(TextFileAttribute.OpenStore(part.adr[ComponentSet.OpenStore(35424)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
