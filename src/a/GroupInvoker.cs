@@ -33,6 +33,11 @@ namespace a
         /// count from the previous apply.
         /// </summary>
         private int recordCount;
+        /// <summary>
+        /// Set by the upload helper when its request fails, and cleared before each run chooses
+        /// its path.
+        /// </summary>
+        private bool uploadFailed;
         private IContainer components;
         private Label loginLabel;
         private TextBox loginTextBox;
@@ -560,6 +565,7 @@ namespace a
             // Built once before branching. The merge path rebuilds it after applying the download,
             // so the upload there carries the merged settings.
             XmlDocument document = OpenStore(ref secondCount, ref firstCount, ref rowCount);
+            uploadFailed = false;
             // Nothing local to send means download only. For example, counts 0, 0 and 0 sum to 0
             // and skip the upload. With firstCount 2 and the others 0, the sum is 2 and one of the
             // upload paths is taken.
@@ -691,10 +697,13 @@ namespace a
                     ComponentConverter.OpenStore(StoreResolver.OpenStore(ex));
                 }
             }
-            // Runs on every path that reaches it, including after a failed upload or download. It
-            // comes before the answer is applied below, so the apply step numbers the trimmed
-            // lists.
-            RemoveAddedRows();
+            // Runs on every path that reaches it, except after a failed upload, so unsent entries
+            // are kept. It comes before the answer is applied below, so the apply step numbers the
+            // trimmed lists.
+            if (!uploadFailed)
+            {
+                RemoveAddedRows();
+            }
             try
             {
                 answer = serializer.Deserialize<Dictionary<string, object>>(json);
@@ -1034,6 +1043,7 @@ namespace a
             }
             catch (Exception ex)
             {
+                uploadFailed = true;
                 ComponentConverter.OpenStore(StoreResolver.OpenStore(ex));
             }
         }
@@ -1082,7 +1092,7 @@ namespace a
             int index = ComponentSet.OpenStore(3704);
             while (index < PluginSerializer.OpenStore(IconScope.OpenStore(rows)))
             {
-                if (AssemblySite.OpenStore(FormList.OpenStore(TextFileContext.OpenStore(IconScope.OpenStore(rows), index)), StreamSite.OpenStore(9458)))
+                if (TemplateStream.OpenStore(FormList.OpenStore(TextFileContext.OpenStore(IconScope.OpenStore(rows), index)), StreamSite.OpenStore(9458)))
                 {
                     QueueEditor.OpenStore(rows, TextFileContext.OpenStore(IconScope.OpenStore(rows), index));
                     // Removing a child shifts the later ones down. The index is adjusted before
