@@ -42,13 +42,13 @@ if(parts.Length==4){return"";}
 if(DialogProvider.OpenStore(parts[3])>4){parts[4]=MenuInfo.OpenStore(parts[4],8,20);
 }
 else if(DialogProvider.OpenStore(parts[3])<4){parts[4]=DialogInvoker.OpenStore(parts[4],8,' ');}
-if(DialogProvider.OpenStore(parts[5])>8){parts[6]=MenuInfo.OpenStore(parts[6],8,20);}
-else if(DialogProvider.OpenStore(parts[5])<8){parts[6]=DialogInvoker.OpenStore(parts[6],8,' ');}
-if(parts.Length>6){if(DialogProvider.OpenStore(parts[7])>4){parts[8]=MenuInfo.OpenStore(parts[8],4,20);}
+if(parts.Length>6){if(DialogProvider.OpenStore(parts[5])>8){parts[6]=MenuInfo.OpenStore(parts[6],8,20);}
+else if(DialogProvider.OpenStore(parts[5])<8){parts[6]=DialogInvoker.OpenStore(parts[6],8,' ');}}
+if(parts.Length>8){if(DialogProvider.OpenStore(parts[7])>4){parts[8]=MenuInfo.OpenStore(parts[8],4,20);}
 else if(DialogProvider.OpenStore(parts[7])<4){parts[8]=DialogInvoker.OpenStore(parts[8],4,' ');}}
 // Only leading spaces are dropped from field 9; spaces after the first other character stay, so "
 // 12 3 " becomes "12 3 ".
-if(parts.Length>8){string trimmed="";bool started=false;string lastField=parts[9];int index=0;
+if(parts.Length>9){string trimmed="";bool started=false;string lastField=parts[9];int index=0;
 while(index<DialogProvider.OpenStore(lastField)){char symbol=lastField.ElementAt(index);
 if(!started&&symbol!=' '){started=true;}
 // A ten-field line keeps only fields 0 and 5.
