@@ -308,10 +308,9 @@ namespace a
                     byte[] imageData = null;
                     double scale = ComponentSet.age(36044);
                     ComponentSite extent = new ComponentSite(ComponentSet.age(36052), ComponentSet.age(36060), ComponentSet.age(36068), ComponentSet.age(36076), ComponentSet.age(36084), ComponentSet.age(36092));
-                    // The attempt counter only moves when the download returns no image. A thrown
-                    // exception goes to the catch block without advancing it, so the loop then
-                    // ends only on success, on cancellation, or when the counter reaches its end
-                    // value.
+                    // The attempt counter moves when the download returns no image or an
+                    // exception is thrown, so the loop ends on success, on cancellation, or when
+                    // the counter reaches its end value.
                     for (int attempt = ComponentSet.OpenStore(36100); attempt != ComponentSet.OpenStore(36188); )
                     {
                         try
@@ -354,6 +353,7 @@ namespace a
                         catch
                         {
                             MethodLoader.OpenStore(ComponentSet.OpenStore(36184));
+                            attempt += ComponentSet.OpenStore(36180);
                             imageData = null;
                         }
                     }
