@@ -255,6 +255,12 @@ namespace a
                         separators = new string[ComponentSet.OpenStore(17580)];
                         separators[ComponentSet.OpenStore(17584)] = StreamSite.OpenStore(2820);
                         parts = ImageEditor.OpenStore(text, separators, ((StringSplitOptions) ComponentSet.OpenStore(17588)));
+                        // Lines with too few fields are skipped, as in the preview, and so are lines
+                        // that lack either selected field.
+                        if (parts.Length <= ComponentSet.OpenStore(17452) || xIndex < 0 || yIndex < 0 || xIndex >= parts.Length || yIndex >= parts.Length)
+                        {
+                            continue;
+                        }
                         x = new DiskOptions(parts[xIndex]);
                         y = new DiskOptions(parts[yIndex]);
                         // Both fields of the same line must pass. The scan stops at the first such
