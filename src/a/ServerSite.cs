@@ -190,6 +190,7 @@ namespace a
             #region Проверки
             if (! BitmapLoader.OpenStore(VectorEventArgs.OpenStore(distanceTextBox)))
             {
+                calledFromCode = false;
                 return;
             }
             #endregion
@@ -211,8 +212,9 @@ namespace a
 
             calledFromCode = ComponentSet.OpenStore(5784) != 0;
             #region Проверки
-            if (! BitmapLoader.OpenStore(VectorEventArgs.OpenStore(distanceTextBox)))
+            if (! BitmapLoader.OpenStore(VectorEventArgs.OpenStore(roundedDistanceTextBox)))
             {
+                calledFromCode = false;
                 return;
             }
             #endregion
