@@ -318,96 +318,90 @@ namespace a
         /// <param name="parcelNumber">Кадастровый номер ЗУ</param>
         internal static void DetachImage(string cadastralNumber, string category, string x, string y, string value1, string value2, string value3, string note = "", string parcelNumber = "")
         {
-            try
+            XmlNode fDoc = XmlFileStream.OpenStore(OptionsSettings.variableCache);
+
+            XmlNode fRoot = IconOptions.OpenStore(fDoc, StreamSite.OpenStore(9145));
+            XmlNode fParent = ContextQueue.OpenStore(fRoot, StreamSite.OpenStore(10593));
+
+            XmlNode fObject = IconOptions.OpenStore(fDoc, StreamSite.OpenStore(169));
+            fObject = AssistantProvider.OpenStore(IconOptions.OpenStore(fObject, StreamSite.OpenStore(12238)));
+
+            BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(72)),
+                             cadastralNumber);
+
+            // parcelNumber and note are written as given, even when empty, because they
+            // default to empty strings.
+            BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(8854)),
+                             parcelNumber);
+
+            // Every optional field is checked first. A value that fails the check is replaced
+            // with the 10906 fallback, so each attribute always gets some value.
+            if (BitmapLoader.OpenStore(category))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(9236)),
+                                 category);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(9236)),
+                                 StreamSite.OpenStore(10906));
+
+            BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(89)),
+                             note);
+
+            XmlNode fInfo = ContextQueue.OpenStore(fObject, StreamSite.OpenStore(8916));
+
+            // When x matches either pattern, it is converted to a number and back to text. The
+            // converted text is what the check below tests.
+            if (ConfigSerializer.OpenStore(DriveCollection.OpenStore(x), StreamSite.OpenStore(12647)) ||
+                ConfigSerializer.OpenStore(DriveCollection.OpenStore(x), StreamSite.OpenStore(10186)))
             {
-                XmlNode fDoc = XmlFileStream.OpenStore(OptionsSettings.variableCache);
-
-                XmlNode fRoot = IconOptions.OpenStore(fDoc, StreamSite.OpenStore(9145));
-                XmlNode fParent = ContextQueue.OpenStore(fRoot, StreamSite.OpenStore(10593));
-
-                XmlNode fObject = IconOptions.OpenStore(fDoc, StreamSite.OpenStore(169));
-                fObject = AssistantProvider.OpenStore(IconOptions.OpenStore(fObject, StreamSite.OpenStore(12238)));
-
-                // The element is inserted before its attributes are filled in. If a later step
-                // throws, the empty catch hides the error, and the element stays with only the
-                // attributes set so far.
-                XmlNode fNewEl = DockingPaneSerializer.OpenStore(fParent, fObject);
-
-                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(72)),
-                                 cadastralNumber);
-
-                // parcelNumber and note are written as given, even when empty, because they
-                // default to empty strings.
-                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(8854)),
-                                 parcelNumber);
-
-                // Every optional field is checked first. A value that fails the check is replaced
-                // with the 10906 fallback, so each attribute always gets some value.
-                if (BitmapLoader.OpenStore(category))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(9236)),
-                                     category);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(9236)),
-                                     StreamSite.OpenStore(10906));
-
-                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fObject), StreamSite.OpenStore(89)),
-                                 note);
-
-                XmlNode fInfo = ContextQueue.OpenStore(fObject, StreamSite.OpenStore(8916));
-
-                // When x matches either pattern, it is converted to a number and back to text. The
-                // converted text is what the check below tests.
-                if (ConfigSerializer.OpenStore(DriveCollection.OpenStore(x), StreamSite.OpenStore(12647)) ||
-                    ConfigSerializer.OpenStore(DriveCollection.OpenStore(x), StreamSite.OpenStore(10186)))
-                {
-                    double xValue = BitmapLoader.OpenStore(ComponentSet.OpenStore(4148) != 0, x);
-                    x = PluginInfo.OpenStore(ref xValue);
-                }
-
-                if (BitmapLoader.OpenStore(x))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(8979)),
-                                     x);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(8979)),
-                                     StreamSite.OpenStore(10906));
-
-                // y goes through the same conversion as x, but with its own two patterns.
-                if (ConfigSerializer.OpenStore(DriveCollection.OpenStore(y), StreamSite.OpenStore(10183)) ||
-                    ConfigSerializer.OpenStore(DriveCollection.OpenStore(y), StreamSite.OpenStore(12650)))
-                {
-                    double yValue = BitmapLoader.OpenStore(ComponentSet.OpenStore(4152) != 0, y);
-                    y = PluginInfo.OpenStore(ref yValue);
-                }
-
-                if (BitmapLoader.OpenStore(y))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(8951)),
-                                     y);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(8951)),
-                                     StreamSite.OpenStore(10906));
-
-                if (BitmapLoader.OpenStore(value1))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9039)),
-                                     value1);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9039)),
-                                     StreamSite.OpenStore(10906));
-
-                if (BitmapLoader.OpenStore(value2))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9079)),
-                                     value2);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9079)),
-                                     StreamSite.OpenStore(10906));
-
-                if (BitmapLoader.OpenStore(value3))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9005)),
-                                     value3);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9005)),
-                                     StreamSite.OpenStore(10906));
+                double xValue = BitmapLoader.OpenStore(ComponentSet.OpenStore(4148) != 0, x);
+                x = PluginInfo.OpenStore(ref xValue);
             }
-            catch { }
+
+            if (BitmapLoader.OpenStore(x))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(8979)),
+                                 x);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(8979)),
+                                 StreamSite.OpenStore(10906));
+
+            // y goes through the same conversion as x, but with its own two patterns.
+            if (ConfigSerializer.OpenStore(DriveCollection.OpenStore(y), StreamSite.OpenStore(10183)) ||
+                ConfigSerializer.OpenStore(DriveCollection.OpenStore(y), StreamSite.OpenStore(12650)))
+            {
+                double yValue = BitmapLoader.OpenStore(ComponentSet.OpenStore(4152) != 0, y);
+                y = PluginInfo.OpenStore(ref yValue);
+            }
+
+            if (BitmapLoader.OpenStore(y))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(8951)),
+                                 y);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(8951)),
+                                 StreamSite.OpenStore(10906));
+
+            if (BitmapLoader.OpenStore(value1))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9039)),
+                                 value1);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9039)),
+                                 StreamSite.OpenStore(10906));
+
+            if (BitmapLoader.OpenStore(value2))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9079)),
+                                 value2);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9079)),
+                                 StreamSite.OpenStore(10906));
+
+            if (BitmapLoader.OpenStore(value3))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9005)),
+                                 value3);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(fInfo), StreamSite.OpenStore(9005)),
+                                 StreamSite.OpenStore(10906));
+
+            // The element is inserted only after all its attributes are filled in.
+            XmlNode fNewEl = DockingPaneSerializer.OpenStore(fParent, fObject);
         }
         /// <summary>
         /// Обновляет существующий объект ЗУ
@@ -425,114 +419,109 @@ namespace a
         /// <param name="note">Примечание</param>
         internal static void UpdateProject(string cadastralNumber, string category, string x, string y, string value1, string value2, string value3, string extra, string part, string objectId, string note = "")
         {
-            try
+            XmlNode document = XmlFileStream.OpenStore(OptionsSettings.variableCache);
+
+            XmlNode root = IconOptions.OpenStore(document, StreamSite.OpenStore(9145));
+            XmlNode parent = ContextQueue.OpenStore(root, StreamSite.OpenStore(10593));
+
+            XmlNode parcel = IconOptions.OpenStore(document, StreamSite.OpenStore(169));
+            parcel = AssistantProvider.OpenStore(IconOptions.OpenStore(parcel, StreamSite.OpenStore(12238)));
+
+            BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(parcel), StreamSite.OpenStore(72)),
+                             cadastralNumber);
+
+            if (BitmapLoader.OpenStore(category))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(parcel), StreamSite.OpenStore(9236)),
+                                 category);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(parcel), StreamSite.OpenStore(9236)),
+                                 StreamSite.OpenStore(10906));
+
+            BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(parcel), StreamSite.OpenStore(89)),
+                             note);
+
+            XmlNode info = ContextQueue.OpenStore(parcel, StreamSite.OpenStore(8916));
+
+            if (ConfigSerializer.OpenStore(DriveCollection.OpenStore(x), StreamSite.OpenStore(12647)) ||
+                ConfigSerializer.OpenStore(DriveCollection.OpenStore(x), StreamSite.OpenStore(10186)))
             {
-                XmlNode document = XmlFileStream.OpenStore(OptionsSettings.variableCache);
-
-                XmlNode root = IconOptions.OpenStore(document, StreamSite.OpenStore(9145));
-                XmlNode parent = ContextQueue.OpenStore(root, StreamSite.OpenStore(10593));
-
-                XmlNode parcel = IconOptions.OpenStore(document, StreamSite.OpenStore(169));
-                parcel = AssistantProvider.OpenStore(IconOptions.OpenStore(parcel, StreamSite.OpenStore(12238)));
-
-                // Uses the same template and insert steps as DetachImage. Errors after this line
-                // are hidden by the empty catch, as they are there.
-                XmlNode newNode = DockingPaneSerializer.OpenStore(parent, parcel);
-
-                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(parcel), StreamSite.OpenStore(72)),
-                                 cadastralNumber);
-
-                if (BitmapLoader.OpenStore(category))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(parcel), StreamSite.OpenStore(9236)),
-                                     category);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(parcel), StreamSite.OpenStore(9236)),
-                                     StreamSite.OpenStore(10906));
-
-                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(parcel), StreamSite.OpenStore(89)),
-                                 note);
-
-                XmlNode info = ContextQueue.OpenStore(parcel, StreamSite.OpenStore(8916));
-
-                if (ConfigSerializer.OpenStore(DriveCollection.OpenStore(x), StreamSite.OpenStore(12647)) ||
-                    ConfigSerializer.OpenStore(DriveCollection.OpenStore(x), StreamSite.OpenStore(10186)))
-                {
-                    double xValue = BitmapLoader.OpenStore(ComponentSet.OpenStore(4156) != 0, x);
-                    x = PluginInfo.OpenStore(ref xValue);
-                }
-
-                if (BitmapLoader.OpenStore(x))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(8979)),
-                                     x);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(8979)),
-                                     StreamSite.OpenStore(10906));
-
-                if (ConfigSerializer.OpenStore(DriveCollection.OpenStore(y), StreamSite.OpenStore(10183)) ||
-                    ConfigSerializer.OpenStore(DriveCollection.OpenStore(y), StreamSite.OpenStore(12650)))
-                {
-                    double yValue = BitmapLoader.OpenStore(ComponentSet.OpenStore(4160) != 0, y);
-                    y = PluginInfo.OpenStore(ref yValue);
-                }
-
-                if (BitmapLoader.OpenStore(y))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(8951)),
-                                     y);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(8951)),
-                                     StreamSite.OpenStore(10906));
-
-                if (BitmapLoader.OpenStore(value1))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9039)),
-                                     value1);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9039)),
-                                     StreamSite.OpenStore(10906));
-
-                if (BitmapLoader.OpenStore(value2))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9079)),
-                                     value2);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9079)),
-                                     StreamSite.OpenStore(10906));
-
-                if (BitmapLoader.OpenStore(value3))
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9005)),
-                                     value3);
-                else
-                    BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9005)),
-                                     StreamSite.OpenStore(10880));
-
-                // part, objectId and extra are stored in new attributes made from the document.
-                // Each is attached to the parcel only after its value is set.
-                XmlAttribute attribute = ReferenceOptions.OpenStore(OptionsSettings.variableCache, StreamSite.OpenStore(9257));
-
-                if (BitmapLoader.OpenStore(part))
-                    BookmarkType.OpenStore(attribute, part);
-                else
-                    BookmarkType.OpenStore(attribute, StreamSite.OpenStore(10906));
-
-                var partAttribute = DeviceType.OpenStore(PcitureProvider.OpenStore(parcel), attribute);
-
-                attribute = ReferenceOptions.OpenStore(OptionsSettings.variableCache, StreamSite.OpenStore(9274));
-
-                // This 9274 attribute is the one OpenStore(AddinFactory) checks to decide whether
-                // a record exists.
-                if (BitmapLoader.OpenStore(objectId))
-                    BookmarkType.OpenStore(attribute, objectId);
-                else
-                    BookmarkType.OpenStore(attribute, StreamSite.OpenStore(12653));
-
-                var idAttribute = DeviceType.OpenStore(PcitureProvider.OpenStore(parcel), attribute);
-
-                attribute = ReferenceOptions.OpenStore(OptionsSettings.variableCache, StreamSite.OpenStore(9285));
-
-                // extra is written without any check or fallback.
-                BookmarkType.OpenStore(attribute, extra);
-
-                var extraAttribute = DeviceType.OpenStore(PcitureProvider.OpenStore(parcel), attribute);
+                double xValue = BitmapLoader.OpenStore(ComponentSet.OpenStore(4156) != 0, x);
+                x = PluginInfo.OpenStore(ref xValue);
             }
-            catch { }
+
+            if (BitmapLoader.OpenStore(x))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(8979)),
+                                 x);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(8979)),
+                                 StreamSite.OpenStore(10906));
+
+            if (ConfigSerializer.OpenStore(DriveCollection.OpenStore(y), StreamSite.OpenStore(10183)) ||
+                ConfigSerializer.OpenStore(DriveCollection.OpenStore(y), StreamSite.OpenStore(12650)))
+            {
+                double yValue = BitmapLoader.OpenStore(ComponentSet.OpenStore(4160) != 0, y);
+                y = PluginInfo.OpenStore(ref yValue);
+            }
+
+            if (BitmapLoader.OpenStore(y))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(8951)),
+                                 y);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(8951)),
+                                 StreamSite.OpenStore(10906));
+
+            if (BitmapLoader.OpenStore(value1))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9039)),
+                                 value1);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9039)),
+                                 StreamSite.OpenStore(10906));
+
+            if (BitmapLoader.OpenStore(value2))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9079)),
+                                 value2);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9079)),
+                                 StreamSite.OpenStore(10906));
+
+            if (BitmapLoader.OpenStore(value3))
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9005)),
+                                 value3);
+            else
+                BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(info), StreamSite.OpenStore(9005)),
+                                 StreamSite.OpenStore(10880));
+
+            // part, objectId and extra are stored in new attributes made from the document.
+            // Each is attached to the parcel only after its value is set.
+            XmlAttribute attribute = ReferenceOptions.OpenStore(OptionsSettings.variableCache, StreamSite.OpenStore(9257));
+
+            if (BitmapLoader.OpenStore(part))
+                BookmarkType.OpenStore(attribute, part);
+            else
+                BookmarkType.OpenStore(attribute, StreamSite.OpenStore(10906));
+
+            var partAttribute = DeviceType.OpenStore(PcitureProvider.OpenStore(parcel), attribute);
+
+            attribute = ReferenceOptions.OpenStore(OptionsSettings.variableCache, StreamSite.OpenStore(9274));
+
+            // This 9274 attribute is the one OpenStore(AddinFactory) checks to decide whether
+            // a record exists.
+            if (BitmapLoader.OpenStore(objectId))
+                BookmarkType.OpenStore(attribute, objectId);
+            else
+                BookmarkType.OpenStore(attribute, StreamSite.OpenStore(12653));
+
+            var idAttribute = DeviceType.OpenStore(PcitureProvider.OpenStore(parcel), attribute);
+
+            attribute = ReferenceOptions.OpenStore(OptionsSettings.variableCache, StreamSite.OpenStore(9285));
+
+            // extra is written without any check or fallback.
+            BookmarkType.OpenStore(attribute, extra);
+
+            var extraAttribute = DeviceType.OpenStore(PcitureProvider.OpenStore(parcel), attribute);
+
+            // Uses the same template and insert steps as DetachImage.
+            XmlNode newNode = DockingPaneSerializer.OpenStore(parent, parcel);
         }
 
         /// <summary>
