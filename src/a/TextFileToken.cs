@@ -22,6 +22,7 @@ namespace a {
         System.Timers.Timer statusTimer;
         bool statusRunning;
         bool progressRunning;
+        readonly object progressLock = new object();
 
         double statusInterval;
         double progressInterval;
@@ -74,6 +75,7 @@ namespace a {
 
             statusRunning = ComponentSet.OpenStore(19924) != 0;
 
+            lock (variableCache)
             foreach (PluginSet item in variableCache) {
                 MenuEditor state = item.variableCache;
                 
@@ -165,7 +167,7 @@ namespace a {
 
                     plugin.row = row;
 
-                    NodeManager.OpenStore(variableCache, plugin);
+                    lock (variableCache) NodeManager.OpenStore(variableCache, plugin);
 
                     BookmarkContext.OpenStore(ActionContext.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(19964))), (DataGridViewContentAlignment)ComponentSet.OpenStore(19968));
                 }
@@ -265,10 +267,10 @@ namespace a {
             }
         }
         internal void OpenStore(int index) {
-            variableCache.RemoveAt(index);
+            lock (variableCache) variableCache.RemoveAt(index);
         }
         internal void UpdateProject() {
-            ResourceStream.OpenStore(variableCache);
+            lock (variableCache) ResourceStream.OpenStore(variableCache);
 
             if (ServerContext.OpenStore(configPath)) {
 
@@ -291,7 +293,7 @@ namespace a {
             plugin.row = row;
             plugin.variableCache = state;
 
-            NodeManager.OpenStore(variableCache, plugin);
+            lock (variableCache) NodeManager.OpenStore(variableCache, plugin);
         }
         internal void OpenStore(List<int> indexes) {
             var creator = new MemoryEventArgs();
@@ -387,14 +389,17 @@ namespace a {
             progressTimer.Start();
         }
         void AttachReference() {
-            if (progressRunning) {
-                return;
+            lock (progressLock) {
+                if (progressRunning) {
+                    return;
+                }
+
+                progressRunning = ComponentSet.OpenStore(20072) != 0;
             }
 
             Dictionary<string, PluginSet> pending = MethodSerializer.OpenStore();
 
-            progressRunning = ComponentSet.OpenStore(20072) != 0;
-
+            lock (variableCache)
             foreach (PluginSet item in variableCache) {
                 MenuEditor state = item.variableCache;
 
