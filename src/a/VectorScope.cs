@@ -37,12 +37,12 @@ namespace a
             };
             scale = g;
             var ads = new MemoryStream(d);
-            var gemf = new Metafile(ads);
-            Bitmap bit = new Bitmap(ComponentSet.OpenStore(36596), ComponentSet.OpenStore(36600));
-            var gbit = Graphics.FromImage(bit);
-            gbit.EnumerateMetafile(gemf, new Point(ComponentSet.OpenStore(36604), ComponentSet.OpenStore(36608)), new Graphics.EnumerateMetafileProc(OnRecord));
-            gemf.Dispose();
-            gbit.Dispose();
+            using (var gemf = new Metafile(ads))
+            using (Bitmap bit = new Bitmap(ComponentSet.OpenStore(36596), ComponentSet.OpenStore(36600)))
+            using (var gbit = Graphics.FromImage(bit))
+            {
+                gbit.EnumerateMetafile(gemf, new Point(ComponentSet.OpenStore(36604), ComponentSet.OpenStore(36608)), new Graphics.EnumerateMetafileProc(OnRecord));
+            }
             // Clearing the ref parameter also drops the caller's reference to the metafile bytes.
             d = null;
             GC.Collect();
