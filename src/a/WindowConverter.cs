@@ -117,34 +117,30 @@ namespace a
         public static void DetachImage(string method, string GOST, string MSK, string param,
                                                     string offsetLatitide  )
         {
-        	// Every exception is swallowed, so the caller gets no sign that nothing, or only part,
-        	// was written.
-        	try{
-	            
-	            XmlNode elm = XmlFileStream.OpenStore(OptionsSettings.variableCache);
-	            var dfZone = IconOptions.OpenStore(elm, StreamSite.OpenStore(9605));
-	            
-	            XmlNode n=TextFileContext.OpenStore(IconScope.OpenStore(dfZone), ComponentSet.OpenStore(4136));
-	            XmlNode n3=AssistantProvider.OpenStore(n);
-	            XmlNode SN=DockingPaneSerializer.OpenStore(dfZone,n3);
-	            
-	            CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(8937)), method);
-	            CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(72)), param);
-	            // When BitmapLoader rejects GOST, the default text from 10906 is stored in its
-	            // place. MSK is treated the same way below.
-	            if (BitmapLoader.OpenStore(GOST))
-	                CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(12158)), GOST);
-	            else
-	                CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(12158)), StreamSite.OpenStore(10906));
-	            if (BitmapLoader.OpenStore(MSK))
-	                CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(12193)), MSK);
-	            else
-	                CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(12193)), StreamSite.OpenStore(10906));
-	            CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(9437)), offsetLatitide);
-	            CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(9382)), StreamSite.OpenStore(10906));
-	            CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(9401)), StreamSite.OpenStore(11825));
-            }
-            catch{}
+        	// Every exception is passed on to the caller, so a failed or partial write is
+        	// reported.
+	        XmlNode elm = XmlFileStream.OpenStore(OptionsSettings.variableCache);
+	        var dfZone = IconOptions.OpenStore(elm, StreamSite.OpenStore(9605));
+	        
+	        XmlNode n=TextFileContext.OpenStore(IconScope.OpenStore(dfZone), ComponentSet.OpenStore(4136));
+	        XmlNode n3=AssistantProvider.OpenStore(n);
+	        XmlNode SN=DockingPaneSerializer.OpenStore(dfZone,n3);
+	        
+	        CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(8937)), method);
+	        CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(72)), param);
+	        // When BitmapLoader rejects GOST, the default text from 10906 is stored in its
+	        // place. MSK is treated the same way below.
+	        if (BitmapLoader.OpenStore(GOST))
+	            CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(12158)), GOST);
+	        else
+	            CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(12158)), StreamSite.OpenStore(10906));
+	        if (BitmapLoader.OpenStore(MSK))
+	            CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(12193)), MSK);
+	        else
+	            CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(12193)), StreamSite.OpenStore(10906));
+	        CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(9437)), offsetLatitide);
+	        CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(9382)), StreamSite.OpenStore(10906));
+	        CommandLoader.OpenStore(ContextQueue.OpenStore(n3, StreamSite.OpenStore(9401)), StreamSite.OpenStore(11825));
         }
         
         
