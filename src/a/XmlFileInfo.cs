@@ -51,6 +51,7 @@ namespace a
         private double extentMaxX;
         private double extentMinY;
         private double extentMaxY;
+        private bool extentFound;
         internal System.Windows.Forms.ProgressBar td;
         private System.ComponentModel.BackgroundWorker buildWorker;
         private System.ComponentModel.BackgroundWorker mergeWorker;
@@ -654,17 +655,17 @@ namespace a
 
             int processed = (ComponentSet.OpenStore(20992));
 
-            // Snapping moves each start down to a whole multiple of its step. The int cast
-            // truncates toward zero, so the result is below the start for positive values and
-            // above it for negative ones. Example: startX 1234, step 500 gives 1234/500 = 2.468,
-            // cut to 2, so startX becomes 1000. startX -1234 gives -2.468, cut to -2, so startX
-            // becomes -1000. Only the starts move. columns and rows were already computed above
+            // Snapping moves each start down to a whole multiple of its step. Math.Floor rounds
+            // toward negative infinity, so the result is at or below the start for either sign.
+            // Example: startX 1234, step 500 gives 1234/500 = 2.468, floored to 2, so startX
+            // becomes 1000. startX -1234 gives -2.468, floored to -3, so startX becomes -1500.
+            // Only the starts move. columns and rows were already computed above
             // from the unsnapped starts, and the end values are left as they are.
             if (alignToGrid)
             {
-                startX.OpenStore((timerSet.OpenStore()) * ((int)(startX.OpenStore() / (timerSet.OpenStore()))));
+                startX.OpenStore((timerSet.OpenStore()) * (Math.Floor(startX.OpenStore() / (timerSet.OpenStore()))));
 
-                startY.OpenStore((outputAvailable.OpenStore()) * ((int)(startY.OpenStore() / (outputAvailable.OpenStore()))));
+                startY.OpenStore((outputAvailable.OpenStore()) * (Math.Floor(startY.OpenStore() / (outputAvailable.OpenStore()))));
             }
 
             // Both loops walk the same grid; they differ in the conversion overload, the label
@@ -907,7 +908,11 @@ namespace a
             // handler sets it at its start and sets it to another stored value on the cancel path.
             // This branch only picks which stored message to show, and 718 resets the flag for the
             // next run.
-            if (variableCache)
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            else if (variableCache)
             {
                 StreamLoader.OpenStore(this, (StreamSite.OpenStore(7213)));
             }
@@ -1134,6 +1139,7 @@ namespace a
             System.String fourthKind = StreamSite.OpenStore(28268);
 
             bool hasExtent = (ComponentSet.OpenStore(21436) != 0);
+            extentFound = !hasExtent;
 
             // Seeds for the extent. The readers receive these by reference together with
             // hasExtent.
@@ -1178,7 +1184,7 @@ namespace a
                 // fourthKind branch at 989 is the one that hands the reader the file path instead
                 // of the document. A file that fails to load throws here and is not caught. The
                 // exception ends the whole merge, and the BackgroundWorker still raises the
-                // completed handler, which then writes whatever extents were gathered so far.
+                // completed handler, which then reports the error and leaves the corner boxes alone.
                 if (AssemblySite.OpenStore(extension, fourthKind))
                 {
                     EmulatorLoader.OpenStore(document, file);
@@ -1238,12 +1244,14 @@ namespace a
                                                       ref extentMaxX, ref extentMinY, ref extentMaxY, ref hasExtent);
 
                 }
+
+                extentFound = !hasExtent;
             }
         }
 
         /// <summary>
         /// Mirrors the build's completed handler. It also copies the merged extent into the four
-        /// corner boxes; if no reader changed them, those are the starting values set at 911–914.
+        /// corner boxes, but only when a reader found an extent and the merge did not fail.
         /// </summary>
         private void DetachImage(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
@@ -1276,12 +1284,19 @@ namespace a
             // therefore runs four times, and the first three runs see a mix of new and old
             // corners. Those may fail the span or range checks and return quietly. Only after the
             // last write do all four boxes hold the merged extent.
-            OptionsStream.OpenStore(dataHandle, PluginInfo.OpenStore(ref extentMaxX));
-            OptionsStream.OpenStore(startXBox, PluginInfo.OpenStore(ref extentMinX));
-            OptionsStream.OpenStore(endYBox, PluginInfo.OpenStore(ref extentMaxY));
-            OptionsStream.OpenStore(startYBox, PluginInfo.OpenStore(ref extentMinY));
+            if (e.Error == null && extentFound)
+            {
+                OptionsStream.OpenStore(dataHandle, PluginInfo.OpenStore(ref extentMaxX));
+                OptionsStream.OpenStore(startXBox, PluginInfo.OpenStore(ref extentMinX));
+                OptionsStream.OpenStore(endYBox, PluginInfo.OpenStore(ref extentMaxY));
+                OptionsStream.OpenStore(startYBox, PluginInfo.OpenStore(ref extentMinY));
+            }
 
-            if (variableCache)
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            else if (variableCache)
             {
                 StreamLoader.OpenStore(this, (StreamSite.OpenStore(7213)));
             }
