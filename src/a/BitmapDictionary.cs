@@ -83,9 +83,15 @@ namespace a
 
             foreach (string file in files)
             {
-                // This load sits outside the try, so a file that fails to load ends the whole fill
-                // instead of being skipped.
-                EmulatorLoader.OpenStore(document, file);
+                // A file that fails to load is skipped, as in DiskAttribute's point import.
+                try
+                {
+                    EmulatorLoader.OpenStore(document, file);
+                }
+                catch (XmlException)
+                {
+                    continue;
+                }
                 // Errors in this root-element step are swallowed by the empty catch, and the file
                 // is still scanned as loaded.
                 try
@@ -687,7 +693,7 @@ namespace a
                 List<string> fileCodes = BookmarkToken.OpenStore(codesByFile, file);
                 List<XmlNode> matchedNodes = DialogSettings.OpenStore();
                 XmlDocument document = TemplateType.OpenStore();
-                // As in the static fill, a load failure here is not caught and ends the import.
+                // A load failure here is not caught and ends the import.
                 EmulatorLoader.OpenStore(document, file);
                 try
                 {

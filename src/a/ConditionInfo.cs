@@ -158,7 +158,14 @@ namespace a
             for (int fileIndex = ComponentSet.OpenStore(1700); fileIndex < files.Length; fileIndex += ComponentSet.OpenStore(1744))
             {
                 string file = files[fileIndex];
-                EmulatorLoader.OpenStore(document, file); //чтение файла проекта
+                try
+                {
+                    EmulatorLoader.OpenStore(document, file); //чтение файла проекта
+                }
+                catch (XmlException)
+                {
+                    continue;
+                }
                 // Only a match by the first query marks the file as new format, and that decides
                 // how the section type is read below. Reordering the queries changes this.
                 bool новыйФормат = (byte)ComponentSet.OpenStore(1704) != 0;
