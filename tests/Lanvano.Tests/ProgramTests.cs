@@ -45,6 +45,33 @@ namespace Lanvano.Tests
             var error = Assert.Throws<InvalidCastException>(() => column.CellTemplate = new DataGridViewTextBoxCell());
             Assert.Equal(Program.rm.GetString("DataGridViewProgress1"), error.Message);
             Assert.False(string.IsNullOrEmpty(error.Message));
+            Assert.Throws<InvalidCastException>(() => column.CellTemplate = new DataGridViewImageCell());
+        }
+
+        // A row whose progress value is not set yet, such as the new-record row, paints as an
+        // empty cell instead of failing the grid's paint.
+        [Fact]
+        public void RowWithoutValuePaints()
+        {
+            using (var grid = new DataGridView { Width = 200, Height = 100 })
+            using (var bitmap = new System.Drawing.Bitmap(200, 100))
+            {
+                grid.Columns.Add(new DataGridViewProgressColumn());
+                grid.Rows.Add(new object[] { new object[] { 50, "half" } });
+                grid.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, 200, 100));
+            }
+        }
+    }
+
+    public class CadastralNumberTests
+    {
+        // Numbers are normalised by their comma-separated field count: ten fields keep fields 0
+        // and 5, and a count with no rule of its own, such as nine, comes back as read.
+        [Fact]
+        public void NormalisesByFieldCount()
+        {
+            Assert.Equal("a,f", XmlFileOptions.air("a,b,c,d,e,f,g,h,i, j"));
+            Assert.Equal("a,b,c,d,e,f,g,h,i", XmlFileOptions.air("a,b,c,d,e,f,g,h,i"));
         }
     }
 
