@@ -8,7 +8,7 @@ namespace a
 {
     internal partial class CommandStack
     {
-        // Cached LINQ delegates (created on first use in CommandStack.6/.10/.Designer).
+        // Cached LINQ delegates (created on first use in CommandStack.CadastralSearch/.FileConversion/.Designer).
         private static Func<Match, string> aav, aaw, aay;
         private static Predicate<string> aax;
         private static Func<DeviceConverter, string> aaz;

@@ -35,7 +35,7 @@ namespace a
         private void UncheckBuilder(object sender, EventArgs e) { }
         private void ViewDeployment(object sender, EventArgs e) { }
 
-        // State of the paging loop in CommandStack.5.cs; OpenStore runs on the form's thread after
+        // State of the paging loop in CommandStack.Drawings.cs; OpenStore runs on the form's thread after
         // each page and shows the gathered count against the total, as LineList does.
         private sealed class FunctionHelper
         {
@@ -49,7 +49,7 @@ namespace a
             }
         }
 
-        // Job started on its own thread by the Start/Stop click handler in CommandStack.5.cs. The
+        // Job started on its own thread by the Start/Stop click handler in CommandStack.Drawings.cs. The
         // job body is not present in any part of the form, so OpenStore does nothing.
         private sealed class FileType
         {
