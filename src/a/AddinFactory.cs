@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
-using Assembly = a.Dialogs.Assembly;
 
 namespace a
 {
@@ -593,7 +592,7 @@ namespace a
 		}
 
 		/// <summary>
-		/// Imports parameters from a file. The Assembly form receives the chosen path.
+		/// Imports parameters from a file. The import dialog receives the chosen path.
 		/// </summary>
 		private void HideDomain(object d, EventArgs g)
 		{
@@ -601,20 +600,20 @@ namespace a
 			DirectoryToken.OpenStore(openFileDialog, "");
 			if (StubResolver.OpenStore(openFileDialog) == (DialogResult)ComponentSet.OpenStore(4512))
 			{
-				Assembly assembly = new Assembly();
-				assembly.variableCache = VectorInfo.OpenStore(openFileDialog);
-				GroupService.OpenStore(assembly, this);
+				ParameterImportDialog dialog = new ParameterImportDialog();
+				dialog.variableCache = VectorInfo.OpenStore(openFileDialog);
+				GroupService.OpenStore(dialog, this);
 				// fa is changed before the fields are filled. RegisterSymbol therefore converts
 				// the old text, and the imported values are written afterwards without conversion.
 				IconDictionary.OpenStore(fa, ComponentSet.OpenStore(4516));
-				if (NodeHelper.OpenStore(assembly) == (DialogResult)ComponentSet.OpenStore(4520))
+				if (NodeHelper.OpenStore(dialog) == (DialogResult)ComponentSet.OpenStore(4520))
 				{
 					// Only these five fields are imported; ew and the eq choice stay as they were.
-					OptionsStream.OpenStore(ec, VectorEventArgs.OpenStore(assembly.od));
-					OptionsStream.OpenStore(eb, VectorEventArgs.OpenStore(assembly.oh));
-					OptionsStream.OpenStore(ed, VectorEventArgs.OpenStore(assembly.oe));
-					OptionsStream.OpenStore(outputAvailable, VectorEventArgs.OpenStore(assembly.og));
-					OptionsStream.OpenStore(ee, VectorEventArgs.OpenStore(assembly.of));
+					OptionsStream.OpenStore(ec, VectorEventArgs.OpenStore(dialog.od));
+					OptionsStream.OpenStore(eb, VectorEventArgs.OpenStore(dialog.oh));
+					OptionsStream.OpenStore(ed, VectorEventArgs.OpenStore(dialog.oe));
+					OptionsStream.OpenStore(outputAvailable, VectorEventArgs.OpenStore(dialog.og));
+					OptionsStream.OpenStore(ee, VectorEventArgs.OpenStore(dialog.of));
 				}
 			}
 		}

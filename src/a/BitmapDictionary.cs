@@ -844,7 +844,7 @@ namespace a
         /// </summary>
         internal static string OpenStore(string value)
         {
-            string[] parts = NodeEditor.OpenStore(value, Queue.OpenStore(StreamSite.OpenStore(7297)),(System.StringSplitOptions)ComponentSet.OpenStore(15184));
+            string[] parts = NodeEditor.OpenStore(value, StreamSite.OpenStore(7297).ToCharArray(),(System.StringSplitOptions)ComponentSet.OpenStore(15184));
             if (parts.Length == ComponentSet.OpenStore(15188))
             {
                 // When the split yields no segments, a fixed string is returned in place of the

@@ -165,7 +165,7 @@ namespace a
                     DeviceConverter targetSet = new DeviceConverter();
                     // The encoding is detected separately for each file, before its reader is
                     // opened.
-                    System.Text.Encoding encoding = DirectoryInfo.OpenStore(path);
+                    System.Text.Encoding encoding = EncodingDetector.OpenStore(path);
                     using (System.IO.StreamReader reader = DriveContext.OpenStore(path, encoding))
                     {
                         ResourceDictionary sourcePoints = new ResourceDictionary();

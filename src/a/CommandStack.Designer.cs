@@ -328,7 +328,7 @@ namespace a
 
 		internal static string AttachReference(string name)
 		{
-			string[] array = NodeEditor.OpenStore(name, Queue.OpenStore(StreamSite.OpenStore(7297)), (StringSplitOptions)ComponentSet.OpenStore(27712));
+			string[] array = NodeEditor.OpenStore(name, StreamSite.OpenStore(7297).ToCharArray(), (StringSplitOptions)ComponentSet.OpenStore(27712));
 			string[] array2 = new string[ComponentSet.OpenStore(27716)];
 			array2[ComponentSet.OpenStore(27720)] = array[ComponentSet.OpenStore(27724)];
 			array2[ComponentSet.OpenStore(27728)] = StreamSite.OpenStore(7297);
@@ -404,7 +404,7 @@ namespace a
 
 		private static double OpenStore(string name, bool first)
 		{
-			string[] array = NodeEditor.OpenStore(name, Queue.OpenStore(StreamSite.OpenStore(7297)), (StringSplitOptions)ComponentSet.OpenStore(27780));
+			string[] array = NodeEditor.OpenStore(name, StreamSite.OpenStore(7297).ToCharArray(), (StringSplitOptions)ComponentSet.OpenStore(27780));
 			if (array.Length>=ComponentSet.OpenStore(27784))
 			{
 				if (first)

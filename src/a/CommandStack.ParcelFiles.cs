@@ -206,7 +206,7 @@ namespace @a
       List<DeviceConverter> parcels = @a.ProcessQueue.OpenStore();
       string line;
       // The encoding is determined from the file itself before the reader is opened on it.
-      Encoding encoding = @a.DirectoryInfo.OpenStore(path);
+      Encoding encoding = @a.EncodingDetector.OpenStore(path);
       bool hasColumns = @a.ComponentSet.OpenStore(24808) != 0;
       int firstColumn = @a.ComponentSet.OpenStore(24812);
       int secondColumn = @a.ComponentSet.OpenStore(24816);
@@ -351,7 +351,7 @@ namespace @a
         secondColumn = @a.RegistryInvoker.OpenStore(columns, @a.StreamSite.OpenStore(21118));
         int nameColumn = @a.RegistryInvoker.OpenStore(columns, @a.StreamSite.OpenStore(8937));
       }
-      Encoding encoding = @a.DirectoryInfo.OpenStore(sourcePath);
+      Encoding encoding = @a.EncodingDetector.OpenStore(sourcePath);
       var reader = @a.DriveContext.OpenStore(sourcePath, encoding);
       try
       {

@@ -70,7 +70,7 @@ namespace a
             int rowIndex = 0;
             try
             {
-            Encoding encoding = DirectoryInfo.OpenStore(path);
+            Encoding encoding = EncodingDetector.OpenStore(path);
             using (StreamReader reader = new StreamReader(path, encoding))
             {
                 // The grid is cleared only after the reader has opened, so a file that cannot be
@@ -161,7 +161,7 @@ namespace a
         {
             try
             {
-                Encoding encoding = DirectoryInfo.OpenStore(path);
+                Encoding encoding = EncodingDetector.OpenStore(path);
                 using (StreamWriter writer = new StreamWriter(path, false, encoding))
                 {
                     writer.WriteLine(";№ объекта;№ точки;X, м;Y, м");

@@ -429,7 +429,7 @@ namespace a {
 		/// Normalizes the parts of a query.
 		/// </summary>
 		static string OpenStore(string value) {
-			string[] parts = NodeEditor.OpenStore(value, Queue.OpenStore(StreamSite.OpenStore(7297)), (StringSplitOptions)ComponentSet.OpenStore(8216));
+			string[] parts = NodeEditor.OpenStore(value, StreamSite.OpenStore(7297).ToCharArray(), (StringSplitOptions)ComponentSet.OpenStore(8216));
 			if (parts.Length == ComponentSet.OpenStore(8220)) return DialogInvoker.OpenStore(parts[ComponentSet.OpenStore(8224)], ComponentSet.OpenStore(8228), (char)ComponentSet.OpenStore(8232));
 			if (DialogProvider.OpenStore(parts[ComponentSet.OpenStore(8236)]) > ComponentSet.OpenStore(8240)) parts[ComponentSet.OpenStore(8244)] = MenuInfo.OpenStore(parts[ComponentSet.OpenStore(8248)], ComponentSet.OpenStore(8252), ComponentSet.OpenStore(8256));
 			else if (DialogProvider.OpenStore(parts[ComponentSet.OpenStore(8260)]) < ComponentSet.OpenStore(8264)) parts[ComponentSet.OpenStore(8268)] = DialogInvoker.OpenStore(parts[ComponentSet.OpenStore(8272)], ComponentSet.OpenStore(8276), (char)ComponentSet.OpenStore(8280));

@@ -83,7 +83,7 @@ namespace a
 			// for that folder.
 			if (!ToolbarContext.OpenStore(NodeSite.OpenStore(settingsPath)))
 			{
-					System.IO.DirectoryInfo createdFolder = FormToken.OpenStore(NodeSite.OpenStore(settingsPath));
+					DirectoryInfo createdFolder = FormToken.OpenStore(NodeSite.OpenStore(settingsPath));
 			}
 			// When this check on settingsPath fails, the default text from EditorService is loaded
 			// instead and saved at once. The next run then takes this branch.

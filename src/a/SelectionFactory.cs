@@ -5,7 +5,6 @@ namespace a
     using System.ComponentModel;
     using System.Drawing;
     using System.IO;
-    using MemoryStream = a.Columns.MemoryStream;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
 
@@ -59,7 +58,7 @@ namespace a
         {
             // The encoding comes from the file's byte-order mark, and the OK handler detects it
             // the same way, so both read the same text.
-            System.Text.Encoding encoding = DirectoryInfo.OpenStore(variableCache); StreamReader reader = DriveContext.OpenStore(variableCache, encoding);
+            System.Text.Encoding encoding = EncodingDetector.OpenStore(variableCache); StreamReader reader = DriveContext.OpenStore(variableCache, encoding);
             try
             {
                 string line;
@@ -153,15 +152,15 @@ namespace a
                 // Starts from fixed defaults, then overrides each one with the position saved in
                 // columnIndexes, if there is one.
                 xIndex = ComponentSet.OpenStore(17504); yIndex = ComponentSet.OpenStore(17508); nameIndex = ComponentSet.OpenStore(17512);
-                if (MemoryStream.OpenStore(columnIndexes, StreamSite.OpenStore(21115)))
+                if (columnIndexes.ContainsKey(StreamSite.OpenStore(21115)))
                 {
                     xIndex = RegistryInvoker.OpenStore(columnIndexes, StreamSite.OpenStore(21115));
                 }
-                if (MemoryStream.OpenStore(columnIndexes, StreamSite.OpenStore(21118)))
+                if (columnIndexes.ContainsKey(StreamSite.OpenStore(21118)))
                 {
                     yIndex = RegistryInvoker.OpenStore(columnIndexes, StreamSite.OpenStore(21118));
                 }
-                if (MemoryStream.OpenStore(columnIndexes, StreamSite.OpenStore(8937)))
+                if (columnIndexes.ContainsKey(StreamSite.OpenStore(8937)))
                 {
                     nameIndex = RegistryInvoker.OpenStore(columnIndexes, StreamSite.OpenStore(8937));
                 }
@@ -243,7 +242,7 @@ namespace a
             // The indices come from the combo selections, which match split positions. The file is
             // reread with the same encoding detection, blank-line test and separator as the
             // preview, so the check sees the same fields.
-            System.Text.Encoding encoding = DirectoryInfo.OpenStore(variableCache); int nameIndex = ProjectCollection.OpenStore(nameComboBox); int xIndex = ProjectCollection.OpenStore(xComboBox); int yIndex = ProjectCollection.OpenStore(yComboBox); bool valid = ComponentSet.OpenStore(17572) != 0; StreamReader reader = DriveContext.OpenStore(variableCache, encoding); string line; string[] parts; DiskOptions x, y; string[] separators;
+            System.Text.Encoding encoding = EncodingDetector.OpenStore(variableCache); int nameIndex = ProjectCollection.OpenStore(nameComboBox); int xIndex = ProjectCollection.OpenStore(xComboBox); int yIndex = ProjectCollection.OpenStore(yComboBox); bool valid = ComponentSet.OpenStore(17572) != 0; StreamReader reader = DriveContext.OpenStore(variableCache, encoding); string line; string[] parts; DiskOptions x, y; string[] separators;
             try
             {
                 Regex regex = SolutionAttribute.OpenStore(StreamSite.OpenStore(23896), ((RegexOptions) ComponentSet.OpenStore(17576)));

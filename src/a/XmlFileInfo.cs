@@ -1138,11 +1138,11 @@ namespace a
             System.String thirdKind = StreamSite.OpenStore(28259);
             System.String fourthKind = StreamSite.OpenStore(28268);
 
-            bool hasExtent = (ComponentSet.OpenStore(21436) != 0);
-            extentFound = !hasExtent;
+            bool isFirst = (ComponentSet.OpenStore(21436) != 0);
+            extentFound = !isFirst;
 
             // Seeds for the extent. The readers receive these by reference together with
-            // hasExtent.
+            // isFirst.
             extentMinX = (ComponentSet.age(21440));
             extentMaxX = (ComponentSet.age(21448));
             extentMinY = (ComponentSet.age(21456));
@@ -1192,11 +1192,11 @@ namespace a
 
                 if (TemplateStream.OpenStore(extension, firstKind))
                 {
-                    // Every reader gets the same four extent fields and hasExtent by reference.
+                    // Every reader gets the same four extent fields and isFirst by reference.
                     // The result therefore covers all files read so far, not just the current one.
                     // Files whose extension matches none of the four kinds add nothing.
                     MenuItemConverter.UpdateProject(document, ref extentMinX,
-                                                    ref extentMaxX, ref extentMinY, ref extentMaxY, ref hasExtent);
+                                                    ref extentMaxX, ref extentMinY, ref extentMaxY, ref isFirst);
                 }
                 else if (TemplateStream.OpenStore(extension, secondKind))
                 {
@@ -1206,7 +1206,7 @@ namespace a
                                                 StreamSite.OpenStore(28308)))
                     {
                         MenuItemConverter.DetachImage(document, ref extentMinX,
-                                                      ref extentMaxX, ref extentMinY, ref extentMaxY, ref hasExtent);
+                                                      ref extentMaxX, ref extentMinY, ref extentMaxY, ref isFirst);
                     }
                     else
                     {
@@ -1230,22 +1230,22 @@ namespace a
                         }
 
                         MenuItemConverter.OpenStore(document, ref extentMinX,
-                                                    ref extentMaxX, ref extentMinY, ref extentMaxY, ref hasExtent);
+                                                    ref extentMaxX, ref extentMinY, ref extentMaxY, ref isFirst);
                     }
                 }
                 else if (TemplateStream.OpenStore(extension, thirdKind))
                 {
                     MenuItemConverter.AttachReference(document, ref extentMinX,
-                                                      ref extentMaxX, ref extentMinY, ref extentMaxY, ref hasExtent);
+                                                      ref extentMaxX, ref extentMinY, ref extentMaxY, ref isFirst);
                 }
                 else if (TemplateStream.OpenStore(extension, fourthKind))
                 {
                     MenuItemConverter.OpenStore(file, ref extentMinX,
-                                                      ref extentMaxX, ref extentMinY, ref extentMaxY, ref hasExtent);
+                                                      ref extentMaxX, ref extentMinY, ref extentMaxY, ref isFirst);
 
                 }
 
-                extentFound = !hasExtent;
+                extentFound = !isFirst;
             }
         }
 

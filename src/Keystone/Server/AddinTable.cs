@@ -300,7 +300,7 @@ namespace Keystone.Server { class AddinTable
             int max = ComponentSet.OpenStore(23924);
             foreach (string name in names)
             {
-                string[] parts = NodeEditor.OpenStore(name, a.Queue.OpenStore(StreamSite.OpenStore(7297)), (StringSplitOptions)ComponentSet.OpenStore(23928));
+                string[] parts = NodeEditor.OpenStore(name, StreamSite.OpenStore(7297).ToCharArray(), (StringSplitOptions)ComponentSet.OpenStore(23928));
                 int number = AssistantInfo.OpenStore(parts[ComponentSet.OpenStore(23932)]);
                 if (number > max) { max = number; }
             }

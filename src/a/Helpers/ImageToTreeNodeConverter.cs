@@ -35,9 +35,3 @@ namespace a
     internal static class PageDesigner { internal static Bitmap OpenStore() { return System_Coord.Properties.Resources.w128h1281385326478door; } }
     internal static class OutlineSerializer { internal static Bitmap OpenStore() { return System_Coord.Properties.Resources.w128h1281385326534arrowup; } }
 }
-
-namespace a.Columns
-{
-    // Dictionary<string, int>.ContainsKey; named apart from namespace a, where MemoryStream is System.IO's.
-    internal static class MemoryStream { internal static bool OpenStore(Dictionary<string, int> d, string key) { return d.ContainsKey(key); } }
-}

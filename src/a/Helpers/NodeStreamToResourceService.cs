@@ -5,8 +5,6 @@ using System.Xml;
 
 namespace a
 {
-    // string.ToCharArray()
-    internal static class Queue { internal static char[] OpenStore(string s) { return s.ToCharArray(); } }
     // ContainerControl.AutoScaleDimensions = value
     internal static class QueueAttribute { internal static void OpenStore(ContainerControl c, System.Drawing.SizeF s) { c.AutoScaleDimensions = s; } }
     // KeyValuePair.Key

@@ -1,18 +1,17 @@
 using System.Windows.Forms;
 
-namespace a.Dialogs
+namespace a
 {
     /// <summary>
     /// Modal dialog of the parameter import: variableCache is the chosen file, shown as the
-    /// caption; the caller reads od, oe, of, og and oh after an OK result. Named apart from
-    /// namespace a, where Assembly is System.Reflection's.
+    /// caption; the caller reads od, oe, of, og and oh after an OK result.
     /// </summary>
-    internal class Assembly : Form
+    internal class ParameterImportDialog : Form
     {
         internal string variableCache;
         internal TextBox od = new TextBox(), oe = new TextBox(), of = new TextBox(), og = new TextBox(), oh = new TextBox();
 
-        public Assembly()
+        public ParameterImportDialog()
         {
             TextBox[] boxes = { od, oe, of, og, oh };
             for (int i = 0; i < boxes.Length; i++)

@@ -6,7 +6,7 @@ namespace a
     /// <summary>
     /// Picks a text encoding from the byte-order mark at the start of a file.
     /// </summary>
-    internal static class DirectoryInfo
+    internal static class EncodingDetector
     {
         /// <summary>
         /// Any failure while opening or reading the file falls back to the default encoding instead
