@@ -147,174 +147,173 @@ namespace a
 
             try
             {
+                // Builds the file list from uc and hands it to LineInfo. uc is then rebuilt, starting
+                // from the entry at one index, and the loop appends each later entry in list order,
+                // joined with a separator string.
+                List<string> files = XmlFileOptions.OpenStore(uc);
 
-            // Builds the file list from uc and hands it to LineInfo. uc is then rebuilt, starting
-            // from the entry at one index, and the loop appends each later entry in list order,
-            // joined with a separator string.
-            List<string> files = XmlFileOptions.OpenStore(uc);
+                LineInfo.OpenStore(files);
+                uc = DirectorySettings.OpenStore(files, ComponentSet.OpenStore(28408));
 
-            LineInfo.OpenStore(files);
-            uc = DirectorySettings.OpenStore(files, ComponentSet.OpenStore(28408));
-
-            int index = ComponentSet.OpenStore(28412);
-            while (index < WindowLoader.OpenStore(files))
-            {
-                uc = ToolbarScope.OpenStore(uc, StreamSite.OpenStore(2820), DirectorySettings.OpenStore(files, index));
-                index += ComponentSet.OpenStore(28416);
-            }
-
-            // Passes the rebuilt uc to the single-string OpenStore overload of this class before
-            // the per-file loop starts.
-            OpenStore(uc);
-
-            // Collects every DeviceConverter produced by the plain-file and batch conversions in
-            // this run; it goes to UpdateProject only when PackageLoader's count passes the
-            // threshold below.
-            List<DeviceConverter> results = ProcessQueue.OpenStore();
-
-            index = ComponentSet.OpenStore(28420);
-            int archiveCount = ComponentSet.OpenStore(28424);
-
-            // ud is reset here. ProcessArchive resets it for each archive and drains it with its
-            // own batch loop; whatever remains after the file loop is offered for batching further
-            // down.
-            ud = IconLayout.OpenStore();
-
-            List<string> plainFiles = IconLayout.OpenStore();
-
-            foreach (string file in files)
-            {
-                // Stored in a field so the progress handler can combine it with the text it
-                // receives.
-                outputAvailable = file;
-
-                // The array's length marks this report's kind for the progress handler; one slot
-                // holds a constant and another holds a string combined with the current file.
-                object[] state = new object[ComponentSet.OpenStore(28432)];
-                state[ComponentSet.OpenStore(28436)] = ComponentSet.OpenStore(28440);
-                state[ComponentSet.OpenStore(28444)] = AddinList.OpenStore(StreamSite.OpenStore(35593), outputAvailable);
-                NodeTable.OpenStore(xn, ComponentSet.OpenStore(28428), state);
-
-                // Multiplies before dividing so integer division doesn't cut the ratio to zero:
-                // for example, 3 times a scale of 100 over 4 files gives 75, where 3 / 4 * 100
-                // would give 0. The loop body runs only for a non-empty list, so the divisor is
-                // never zero.
-                ViewEditor.OpenStore(xn, (index + ComponentSet.OpenStore(28448)) * ComponentSet.OpenStore(28452) / WindowLoader.OpenStore(files));
-                index += ComponentSet.OpenStore(28456);
-                // The cancellation check comes after the report and before any work on the file,
-                // so a cancelled run leaves the current file untouched.
-                if (AddinOptions.OpenStore(xn))
+                int index = ComponentSet.OpenStore(28412);
+                while (index < WindowLoader.OpenStore(files))
                 {
-                    us = ComponentSet.OpenStore(28460) != 0;
-                    return;
+                    uc = ToolbarScope.OpenStore(uc, StreamSite.OpenStore(2820), DirectorySettings.OpenStore(files, index));
+                    index += ComponentSet.OpenStore(28416);
                 }
 
-                // Classifies the file by passing it, together with a string from FormConverter, to
-                // ProcessConverter. One kind goes to ProcessArchive, another is queued in
-                // plainFiles, and any other kind is skipped.
-                int kind = ProcessConverter.OpenStore(DomainManager.DetachImage(FormConverter.OpenStore(StreamSite.OpenStore(7297)), file));
-                if (kind == ComponentSet.OpenStore(28464))
+                // Passes the rebuilt uc to the single-string OpenStore overload of this class before
+                // the per-file loop starts.
+                OpenStore(uc);
+
+                // Collects every DeviceConverter produced by the plain-file and batch conversions in
+                // this run; it goes to UpdateProject only when PackageLoader's count passes the
+                // threshold below.
+                List<DeviceConverter> results = ProcessQueue.OpenStore();
+
+                index = ComponentSet.OpenStore(28420);
+                int archiveCount = ComponentSet.OpenStore(28424);
+
+                // ud is reset here. ProcessArchive resets it for each archive and drains it with its
+                // own batch loop; whatever remains after the file loop is offered for batching further
+                // down.
+                ud = IconLayout.OpenStore();
+
+                List<string> plainFiles = IconLayout.OpenStore();
+
+                foreach (string file in files)
                 {
-                    archiveCount += ComponentSet.OpenStore(28468);
+                    // Stored in a field so the progress handler can combine it with the text it
+                    // receives.
+                    outputAvailable = file;
 
-                    ProcessArchive(file);
+                    // The array's length marks this report's kind for the progress handler; one slot
+                    // holds a constant and another holds a string combined with the current file.
+                    object[] state = new object[ComponentSet.OpenStore(28432)];
+                    state[ComponentSet.OpenStore(28436)] = ComponentSet.OpenStore(28440);
+                    state[ComponentSet.OpenStore(28444)] = AddinList.OpenStore(StreamSite.OpenStore(35593), outputAvailable);
+                    NodeTable.OpenStore(xn, ComponentSet.OpenStore(28428), state);
 
-                    // Moves on to the next file unless MenuStream.aiu() holds and archiveCount has
-                    // reached a set value; in that case a message is shown and the loop ends,
-                    // leaving the later files unprocessed.
-                    if (!MenuStream.aiu() || archiveCount != ComponentSet.OpenStore(28472))
+                    // Multiplies before dividing so integer division doesn't cut the ratio to zero:
+                    // for example, 3 times a scale of 100 over 4 files gives 75, where 3 / 4 * 100
+                    // would give 0. The loop body runs only for a non-empty list, so the divisor is
+                    // never zero.
+                    ViewEditor.OpenStore(xn, (index + ComponentSet.OpenStore(28448)) * ComponentSet.OpenStore(28452) / WindowLoader.OpenStore(files));
+                    index += ComponentSet.OpenStore(28456);
+                    // The cancellation check comes after the report and before any work on the file,
+                    // so a cancelled run leaves the current file untouched.
+                    if (AddinOptions.OpenStore(xn))
                     {
-                        continue;
+                        us = ComponentSet.OpenStore(28460) != 0;
+                        return;
                     }
 
-                    ComponentConverter.OpenStore(StreamSite.OpenStore(39526));
-                    break;
+                    // Classifies the file by passing it, together with a string from FormConverter, to
+                    // ProcessConverter. One kind goes to ProcessArchive, another is queued in
+                    // plainFiles, and any other kind is skipped.
+                    int kind = ProcessConverter.OpenStore(DomainManager.DetachImage(FormConverter.OpenStore(StreamSite.OpenStore(7297)), file));
+                    if (kind == ComponentSet.OpenStore(28464))
+                    {
+                        archiveCount += ComponentSet.OpenStore(28468);
+
+                        ProcessArchive(file);
+
+                        // Moves on to the next file unless MenuStream.aiu() holds and archiveCount has
+                        // reached a set value; in that case a message is shown and the loop ends,
+                        // leaving the later files unprocessed.
+                        if (!MenuStream.aiu() || archiveCount != ComponentSet.OpenStore(28472))
+                        {
+                            continue;
+                        }
+
+                        ComponentConverter.OpenStore(StreamSite.OpenStore(39526));
+                        break;
+                    }
+
+                    if (kind == ComponentSet.OpenStore(28476))
+                    {
+                        DomainSettings.OpenStore(plainFiles, file);
+                    }
                 }
 
-                if (kind == ComponentSet.OpenStore(28476))
+                // Plain files are converted together in one call after the loop, not one at a time. us
+                // is passed by ref, so the call can change the status the completion handler reads.
+                if (WindowLoader.OpenStore(plainFiles) > ComponentSet.OpenStore(28480))
                 {
-                    DomainSettings.OpenStore(plainFiles, file);
+                    VectorScope scope = ResourceCollection.OpenStore(plainFiles, IconLayout.OpenStore(), null, this, xn, ref us, null);
+
+                    ProcessOptions.OpenStore(results, scope.urlHandle);
+                    ProcessOptions.OpenStore(results, scope.pathMap);
                 }
-            }
 
-            // Plain files are converted together in one call after the loop, not one at a time. us
-            // is passed by ref, so the call can change the status the completion handler reads.
-            if (WindowLoader.OpenStore(plainFiles) > ComponentSet.OpenStore(28480))
-            {
-                VectorScope scope = ResourceCollection.OpenStore(plainFiles, IconLayout.OpenStore(), null, this, xn, ref us, null);
+                // Removes duplicates before counting, so an entry gathered twice is offered and
+                // converted only once.
+                ud = ud.Distinct().ToList();
 
-                ProcessOptions.OpenStore(results, scope.urlHandle);
-                ProcessOptions.OpenStore(results, scope.pathMap);
-            }
+                // The count is read again on every pass, so the loop ends once ud drops to the
+                // threshold, when the user declines, or on cancellation.
+                while (WindowLoader.OpenStore(ud) > ComponentSet.OpenStore(28500))
+                {
+                    if (AddinOptions.OpenStore(xn))
+                    {
+                        us = ComponentSet.OpenStore(28484) != 0;
+                        return;
+                    }
 
-            // Removes duplicates before counting, so an entry gathered twice is offered and
-            // converted only once.
-            ud = ud.Distinct().ToList();
+                    string message = StreamSite.OpenStore(7300);
+                    System.Windows.Forms.DialogResult answer;
+                    List<string> batch;
+                    VectorScope batchScope;
 
-            // The count is read again on every pass, so the loop ends once ud drops to the
-            // threshold, when the user declines, or on cancellation.
-            while (WindowLoader.OpenStore(ud) > ComponentSet.OpenStore(28500))
-            {
+                    // Copied to a local because MenuItemEditor takes its argument by ref.
+                    int count = WindowLoader.OpenStore(ud);
+
+                    answer = TextFileService.OpenStore(ToolbarScope.OpenStore(message, MenuItemEditor.OpenStore(ref count), StreamSite.OpenStore(7454)), StreamSite.OpenStore(39651), (MessageBoxButtons)ComponentSet.OpenStore(28488), (MessageBoxIcon)ComponentSet.OpenStore(28492));
+
+                    // Any answer other than the expected one ends batching, and the entries still in
+                    // ud are left unconverted.
+                    if ((int)answer != ComponentSet.OpenStore(28496))
+                    {
+                        break;
+                    }
+
+                    // Takes the next batch from ud; ud then goes to PackageEditor, the same call
+                    // ProcessArchive makes on ud at its start.
+                    batch = SelectionList.OpenStore(ud);
+
+                    PackageEditor.OpenStore(ud);
+
+                    batchScope = ResourceCollection.OpenStore(batch, IconLayout.OpenStore(), null, this, xn, ref us, null);
+
+                    ProcessOptions.OpenStore(results, batchScope.urlHandle);
+                    ProcessOptions.OpenStore(results, batchScope.pathMap);
+                }
+
+                // A final report whose array length differs from the per-file one; its last slot
+                // carries a status string.
+                object[] finalState = new object[ComponentSet.OpenStore(28508)];
+                finalState[ComponentSet.OpenStore(28512)] = ComponentSet.OpenStore(28516);
+                finalState[ComponentSet.OpenStore(28520)] = ComponentSet.OpenStore(28524);
+                finalState[ComponentSet.OpenStore(28528)] = ComponentSet.OpenStore(28532);
+                finalState[ComponentSet.OpenStore(28536)] = StreamSite.OpenStore(39724);
+                NodeTable.OpenStore(xn, ComponentSet.OpenStore(28504), finalState);
+
+                // A cancellation seen here skips naming and UpdateProject, so the collected results
+                // are not written.
                 if (AddinOptions.OpenStore(xn))
                 {
-                    us = ComponentSet.OpenStore(28484) != 0;
+                    us = ComponentSet.OpenStore(28540) != 0;
                     return;
                 }
 
-                string message = StreamSite.OpenStore(7300);
-                System.Windows.Forms.DialogResult answer;
-                List<string> batch;
-                VectorScope batchScope;
+                // Combines uv with ur and passes the result through RegisterPage, so the output takes
+                // a numbered name when needed.
+                uv = RegisterPage(AddinList.OpenStore(uv, ur));
 
-                // Copied to a local because MenuItemEditor takes its argument by ref.
-                int count = WindowLoader.OpenStore(ud);
-
-                answer = TextFileService.OpenStore(ToolbarScope.OpenStore(message, MenuItemEditor.OpenStore(ref count), StreamSite.OpenStore(7454)), StreamSite.OpenStore(39651), (MessageBoxButtons)ComponentSet.OpenStore(28488), (MessageBoxIcon)ComponentSet.OpenStore(28492));
-
-                // Any answer other than the expected one ends batching, and the entries still in
-                // ud are left unconverted.
-                if ((int)answer != ComponentSet.OpenStore(28496))
+                if (PackageLoader.OpenStore(results) > ComponentSet.OpenStore(28544))
                 {
-                    break;
+                    UpdateProject(results, uv);
                 }
-
-                // Takes the next batch from ud; ud then goes to PackageEditor, the same call
-                // ProcessArchive makes on ud at its start.
-                batch = SelectionList.OpenStore(ud);
-
-                PackageEditor.OpenStore(ud);
-
-                batchScope = ResourceCollection.OpenStore(batch, IconLayout.OpenStore(), null, this, xn, ref us, null);
-
-                ProcessOptions.OpenStore(results, batchScope.urlHandle);
-                ProcessOptions.OpenStore(results, batchScope.pathMap);
-            }
-
-            // A final report whose array length differs from the per-file one; its last slot
-            // carries a status string.
-            object[] finalState = new object[ComponentSet.OpenStore(28508)];
-            finalState[ComponentSet.OpenStore(28512)] = ComponentSet.OpenStore(28516);
-            finalState[ComponentSet.OpenStore(28520)] = ComponentSet.OpenStore(28524);
-            finalState[ComponentSet.OpenStore(28528)] = ComponentSet.OpenStore(28532);
-            finalState[ComponentSet.OpenStore(28536)] = StreamSite.OpenStore(39724);
-            NodeTable.OpenStore(xn, ComponentSet.OpenStore(28504), finalState);
-
-            // A cancellation seen here skips naming and UpdateProject, so the collected results
-            // are not written.
-            if (AddinOptions.OpenStore(xn))
-            {
-                us = ComponentSet.OpenStore(28540) != 0;
-                return;
-            }
-
-            // Combines uv with ur and passes the result through RegisterPage, so the output takes
-            // a numbered name when needed.
-            uv = RegisterPage(AddinList.OpenStore(uv, ur));
-
-            if (PackageLoader.OpenStore(results) > ComponentSet.OpenStore(28544))
-            {
-                UpdateProject(results, uv);
-            }
 
             }
             finally

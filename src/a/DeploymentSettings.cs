@@ -70,45 +70,45 @@ namespace a
             int rowIndex = 0;
             try
             {
-            Encoding encoding = EncodingDetector.OpenStore(path);
-            using (StreamReader reader = new StreamReader(path, encoding))
-            {
-                // The grid is cleared only after the reader has opened, so a file that cannot be
-                // opened leaves the current rows in place.
-                dataGridView1.Rows.Clear();
-                string line;
-                while ((line = reader.ReadLine()) != null)
+                Encoding encoding = EncodingDetector.OpenStore(path);
+                using (StreamReader reader = new StreamReader(path, encoding))
                 {
-                    string[] parts = line.Split(new string[] { ";" }, StringSplitOptions.None);
-                    // A line with fewer than five fields stops the whole load and keeps the rows
-                    // added so far, so an empty line ends the import. The header SaveFile writes
-                    // splits into five fields and gets past this check.
-                    if (parts.Length < 5)
+                    // The grid is cleared only after the reader has opened, so a file that cannot be
+                    // opened leaves the current rows in place.
+                    dataGridView1.Rows.Clear();
+                    string line;
+                    while ((line = reader.ReadLine()) != null)
                     {
-                        MessageBox.Show(this, "Обнаружен пустой список объектов, добавление из файла невозможно");
-                        return;
-                    }
-                    // Rows that fail any of the four field checks are skipped without notice.
-                    // rowIndex grows only for added rows, so it always matches the last grid row.
-                    if (BitmapLoader.OpenStore(parts[1]))
-                        if (BitmapLoader.OpenStore(parts[2]))
-                            if (BitmapLoader.OpenStore(parts[3]))
-                                if (BitmapLoader.OpenStore(parts[4]))
-                                {
-                                    dataGridView1.Rows.Add();
-                                    if (parts[0].Replace(" ", "") != "")
-                                        dataGridView1.Rows[rowIndex].Cells[0].Value = parts[0];
-                                    else
-                                        dataGridView1.Rows[rowIndex].Cells[0].Value = (rowIndex + 1).ToString();
+                        string[] parts = line.Split(new string[] { ";" }, StringSplitOptions.None);
+                        // A line with fewer than five fields stops the whole load and keeps the rows
+                        // added so far, so an empty line ends the import. The header SaveFile writes
+                        // splits into five fields and gets past this check.
+                        if (parts.Length < 5)
+                        {
+                            MessageBox.Show(this, "Обнаружен пустой список объектов, добавление из файла невозможно");
+                            return;
+                        }
+                        // Rows that fail any of the four field checks are skipped without notice.
+                        // rowIndex grows only for added rows, so it always matches the last grid row.
+                        if (BitmapLoader.OpenStore(parts[1]))
+                            if (BitmapLoader.OpenStore(parts[2]))
+                                if (BitmapLoader.OpenStore(parts[3]))
+                                    if (BitmapLoader.OpenStore(parts[4]))
+                                    {
+                                        dataGridView1.Rows.Add();
+                                        if (parts[0].Replace(" ", "") != "")
+                                            dataGridView1.Rows[rowIndex].Cells[0].Value = parts[0];
+                                        else
+                                            dataGridView1.Rows[rowIndex].Cells[0].Value = (rowIndex + 1).ToString();
 
-                                    dataGridView1.Rows[rowIndex].Cells[1].Value = MenuStream.aja(parts[1]);
-                                    dataGridView1.Rows[rowIndex].Cells[2].Value = MenuStream.aja(parts[2]);
-                                    dataGridView1.Rows[rowIndex].Cells[3].Value = MenuStream.aja(parts[3]);
-                                    dataGridView1.Rows[rowIndex].Cells[4].Value = MenuStream.aja(parts[4]);
-                                    rowIndex++;
-                                }
+                                        dataGridView1.Rows[rowIndex].Cells[1].Value = MenuStream.aja(parts[1]);
+                                        dataGridView1.Rows[rowIndex].Cells[2].Value = MenuStream.aja(parts[2]);
+                                        dataGridView1.Rows[rowIndex].Cells[3].Value = MenuStream.aja(parts[3]);
+                                        dataGridView1.Rows[rowIndex].Cells[4].Value = MenuStream.aja(parts[4]);
+                                        rowIndex++;
+                                    }
+                    }
                 }
-            }
             }
             catch (Exception ex)
             {
