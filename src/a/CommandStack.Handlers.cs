@@ -58,7 +58,7 @@ namespace a
             public void OpenStore() { }
         }
 
-        // WebClient whose requests use the timeout given at construction (fallback client in App.config.cs).
+        // WebClient whose requests use the timeout given at construction (fallback client in CommandStack.ObjectLookup.cs).
         internal sealed class EmulatorSet : System.Net.WebClient
         {
             private readonly int timeout;
