@@ -378,17 +378,13 @@ namespace @a
                 SymbolEditor point = @a.BitmapLoader.OpenStore(fields[secondColumn], fields[firstColumn], @a.StreamSite.OpenStore(10906), source, target, sourceProvider, targetProvider);
                 if (transform)
                   point = OpenStore(point, um);
-                string currentLine = line;
-                string oldX = fields[firstColumn];
                 // Each new value is passed through PackageScope, formatted with the StreamSite
                 // format string, and post-processed by FormSet with the same pair of strings the
                 // table writer uses. Only then does it replace the old field text in the line.
                 double x = @a.PackageScope.OpenStore(point.variableCache, @a.ComponentSet.OpenStore(24944));
-                line = ReplaceField(currentLine, fields, firstColumn, @a.FormSet.OpenStore(@a.FunctionToken.OpenStore(ref x, @a.StreamSite.OpenStore(2282)), @a.StreamSite.OpenStore(7148), @a.StreamSite.OpenStore(7151)));
-                string updatedLine = line;
-                string oldY = fields[secondColumn];
+                line = ReplaceField(line, fields, firstColumn, @a.FormSet.OpenStore(@a.FunctionToken.OpenStore(ref x, @a.StreamSite.OpenStore(2282)), @a.StreamSite.OpenStore(7148), @a.StreamSite.OpenStore(7151)));
                 double y = @a.PackageScope.OpenStore(point.pathMap, @a.ComponentSet.OpenStore(24948));
-                line = ReplaceField(updatedLine, fields, secondColumn, @a.FormSet.OpenStore(@a.FunctionToken.OpenStore(ref y, @a.StreamSite.OpenStore(2282)), @a.StreamSite.OpenStore(7148), @a.StreamSite.OpenStore(7151)));
+                line = ReplaceField(line, fields, secondColumn, @a.FormSet.OpenStore(@a.FunctionToken.OpenStore(ref y, @a.StreamSite.OpenStore(2282)), @a.StreamSite.OpenStore(7148), @a.StreamSite.OpenStore(7151)));
               }
             }
             @a.TemplateTable.OpenStore(writer, line);
