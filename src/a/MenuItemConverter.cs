@@ -36,8 +36,7 @@ namespace a
             }
             else
             {
-                bool flag2 = pointType == ComponentSet.OpenStore(22872);
-                if (flag2)
+                if (pointType == ComponentSet.OpenStore(22872))
                 {
                     block = MenuItemConverter.UpdateProject(document);
                 }
@@ -63,18 +62,15 @@ namespace a
                     // builder's tag changes, that label is no longer filled. An attribute whose
                     // tag matches none of the three keeps its text, but it is still scaled and
                     // moved below.
-                    bool flag3 = TemplateStream.OpenStore(QueueDictionary.OpenStore(ref keyValuePair), StreamSite.OpenStore(29955));
-                    if (flag3)
+                    if (TemplateStream.OpenStore(QueueDictionary.OpenStore(ref keyValuePair), StreamSite.OpenStore(29955)))
                     {
                         DomainScope.OpenStore(BookmarkResolver.OpenStore(ref keyValuePair), firstText);
                     }
-                    bool flag4 = TemplateStream.OpenStore(QueueDictionary.OpenStore(ref keyValuePair), StreamSite.OpenStore(29960));
-                    if (flag4)
+                    if (TemplateStream.OpenStore(QueueDictionary.OpenStore(ref keyValuePair), StreamSite.OpenStore(29960)))
                     {
                         DomainScope.OpenStore(BookmarkResolver.OpenStore(ref keyValuePair), secondText);
                     }
-                    bool flag5 = TemplateStream.OpenStore(QueueDictionary.OpenStore(ref keyValuePair), StreamSite.OpenStore(21109));
-                    if (flag5)
+                    if (TemplateStream.OpenStore(QueueDictionary.OpenStore(ref keyValuePair), StreamSite.OpenStore(21109)))
                     {
                         DomainScope.OpenStore(BookmarkResolver.OpenStore(ref keyValuePair), thirdText);
                     }
@@ -102,8 +98,7 @@ namespace a
             }
             finally
             {
-                bool flag6 = enumerator != null;
-                if (flag6)
+                if (enumerator != null)
                 {
                     ConnectionSite.OpenStore(enumerator);
                 }
@@ -298,8 +293,7 @@ namespace a
                 // The key strings here are the same thirteen used by the two sibling lookups, and
                 // each index must match a case in the switch below. A new name has to be added to
                 // all three tables and to each switch.
-                bool flag = ReferenceInfo.aen == null;
-                if (flag)
+                if (ReferenceInfo.aen == null)
                 {
                     Dictionary<string, int> dictionary = EditorInfo.OpenStore(ComponentSet.OpenStore(23172));
                     OptionsScope.DetachImage(dictionary, StreamSite.OpenStore(29768), ComponentSet.OpenStore(23176));
@@ -317,8 +311,7 @@ namespace a
                     OptionsScope.DetachImage(dictionary, StreamSite.OpenStore(29936), ComponentSet.OpenStore(23224));
                     ReferenceInfo.aen = dictionary;
                 }
-                bool flag2 = ControlLayout.OpenStore(ReferenceInfo.aen, key, ref num);
-                if (flag2)
+                if (ControlLayout.OpenStore(ReferenceInfo.aen, key, ref num))
                 {
                     switch (num)
                     {
@@ -363,8 +356,7 @@ namespace a
             int num = 0;
             if ((key = name) != null)
             {
-                bool flag = ReferenceInfo.pathMap == null;
-                if (flag)
+                if (ReferenceInfo.pathMap == null)
                 {
                     Dictionary<string, int> dictionary = EditorInfo.OpenStore(ComponentSet.OpenStore(23340));
                     OptionsScope.DetachImage(dictionary, StreamSite.OpenStore(29768), ComponentSet.OpenStore(23344));
@@ -382,8 +374,7 @@ namespace a
                     OptionsScope.DetachImage(dictionary, StreamSite.OpenStore(29936), ComponentSet.OpenStore(23392));
                     ReferenceInfo.pathMap = dictionary;
                 }
-                bool flag2 = ControlLayout.OpenStore(ReferenceInfo.pathMap, key, ref num);
-                if (flag2)
+                if (ControlLayout.OpenStore(ReferenceInfo.pathMap, key, ref num))
                 {
                     switch (num)
                     {
@@ -428,8 +419,7 @@ namespace a
             int num = 0;
             if ((key = name) != null)
             {
-                bool flag = ReferenceInfo.urlHandle == null;
-                if (flag)
+                if (ReferenceInfo.urlHandle == null)
                 {
                     Dictionary<string, int> dictionary = EditorInfo.OpenStore(ComponentSet.OpenStore(23508));
                     OptionsScope.DetachImage(dictionary, StreamSite.OpenStore(29768), ComponentSet.OpenStore(23512));
@@ -447,8 +437,7 @@ namespace a
                     OptionsScope.DetachImage(dictionary, StreamSite.OpenStore(29936), ComponentSet.OpenStore(23560));
                     ReferenceInfo.urlHandle = dictionary;
                 }
-                bool flag2 = ControlLayout.OpenStore(ReferenceInfo.urlHandle, key, ref num);
-                if (flag2)
+                if (ControlLayout.OpenStore(ReferenceInfo.urlHandle, key, ref num))
                 {
                     switch (num)
                     {
@@ -679,8 +668,7 @@ namespace a
                         xmlNode = IconOptions.OpenStore(node, StreamSite.OpenStore(3308));
                     }
                     XmlNode xmlNode2 = IconOptions.OpenStore(node, StreamSite.OpenStore(30690));
-                    bool flag4 = xmlNode2 == null;
-                    if (flag4)
+                    if (xmlNode2 == null)
                     {
                         xmlNode2 = IconOptions.OpenStore(node, StreamSite.OpenStore(3299));
                     }
@@ -691,8 +679,7 @@ namespace a
                         // The first accepted point seeds all four bounds, so the comparisons below
                         // never start from an unset value. After that the flag is overwritten, and
                         // later points only widen the box.
-                        bool flag10 = isFirst;
-                        if (flag10)
+                        if (isFirst)
                         {
                             minX = diskOptions.OpenStore();
                             maxX = diskOptions.OpenStore();
@@ -702,23 +689,19 @@ namespace a
                         }
                         else
                         {
-                            bool flag11 = minX > diskOptions.OpenStore();
-                            if (flag11)
+                            if (minX > diskOptions.OpenStore())
                             {
                                 minX = diskOptions.OpenStore();
                             }
-                            bool flag12 = maxX < diskOptions.OpenStore();
-                            if (flag12)
+                            if (maxX < diskOptions.OpenStore())
                             {
                                 maxX = diskOptions.OpenStore();
                             }
-                            bool flag13 = minY > diskOptions2.OpenStore();
-                            if (flag13)
+                            if (minY > diskOptions2.OpenStore())
                             {
                                 minY = diskOptions2.OpenStore();
                             }
-                            bool flag14 = maxY < diskOptions2.OpenStore();
-                            if (flag14)
+                            if (maxY < diskOptions2.OpenStore())
                             {
                                 maxY = diskOptions2.OpenStore();
                             }
@@ -729,8 +712,7 @@ namespace a
             finally
             {
                 IDisposable disposable = enumerator as IDisposable;
-                bool flag15 = disposable != null;
-                if (flag15)
+                if (disposable != null)
                 {
                     ConnectionSite.OpenStore(disposable);
                 }
@@ -769,8 +751,7 @@ namespace a
                             double x = ServerProvider.OpenStore(ref vector);
                             Vector2 vector2 = ResourceContext.OpenStore(vertex);
                             double y = MenuSite.OpenStore(ref vector2);
-                            bool flag2 = isFirst;
-                            if (flag2)
+                            if (isFirst)
                             {
                                 // Every entity loop in this method puts the drawing's Y into the X
                                 // range and the drawing's X into the Y range. For example, a
@@ -785,23 +766,19 @@ namespace a
                             }
                             else
                             {
-                                bool flag3 = minX > y;
-                                if (flag3)
+                                if (minX > y)
                                 {
                                     minX = y;
                                 }
-                                bool flag4 = maxX < y;
-                                if (flag4)
+                                if (maxX < y)
                                 {
                                     maxX = y;
                                 }
-                                bool flag5 = minY > x;
-                                if (flag5)
+                                if (minY > x)
                                 {
                                     minY = x;
                                 }
-                                bool flag6 = maxY < x;
-                                if (flag6)
+                                if (maxY < x)
                                 {
                                     maxY = x;
                                 }
@@ -812,8 +789,7 @@ namespace a
                 }
                 finally
                 {
-                    bool flag7 = enumerator != null;
-                    if (flag7)
+                    if (enumerator != null)
                     {
                         ConnectionSite.OpenStore(enumerator);
                     }
@@ -834,8 +810,7 @@ namespace a
                             double x2 = OptionsOptions.OpenStore(ref location);
                             Vector3 location2 = NodeType.OpenStore(vertex2);
                             double y2 = ActivityEditor.OpenStore(ref location2);
-                            bool flag8 = isFirst;
-                            if (flag8)
+                            if (isFirst)
                             {
                                 minX = y2;
                                 maxX = y2;
@@ -845,23 +820,19 @@ namespace a
                             }
                             else
                             {
-                                bool flag9 = minX > y2;
-                                if (flag9)
+                                if (minX > y2)
                                 {
                                     minX = y2;
                                 }
-                                bool flag10 = maxX < y2;
-                                if (flag10)
+                                if (maxX < y2)
                                 {
                                     maxX = y2;
                                 }
-                                bool flag11 = minY > x2;
-                                if (flag11)
+                                if (minY > x2)
                                 {
                                     minY = x2;
                                 }
-                                bool flag12 = maxY < x2;
-                                if (flag12)
+                                if (maxY < x2)
                                 {
                                     maxY = x2;
                                 }
@@ -872,8 +843,7 @@ namespace a
                 }
                 finally
                 {
-                    bool flag13 = enumerator2 != null;
-                    if (flag13)
+                    if (enumerator2 != null)
                     {
                         ConnectionSite.OpenStore(enumerator2);
                     }
@@ -892,8 +862,7 @@ namespace a
                             double x3 = ServerProvider.OpenStore(ref vector3);
                             Vector2 vector4 = ViewContext.OpenStore(vertex3);
                             double y3 = MenuSite.OpenStore(ref vector4);
-                            bool flag14 = isFirst;
-                            if (flag14)
+                            if (isFirst)
                             {
                                 minX = y3;
                                 maxX = y3;
@@ -903,23 +872,19 @@ namespace a
                             }
                             else
                             {
-                                bool flag15 = minX > y3;
-                                if (flag15)
+                                if (minX > y3)
                                 {
                                     minX = y3;
                                 }
-                                bool flag16 = maxX < y3;
-                                if (flag16)
+                                if (maxX < y3)
                                 {
                                     maxX = y3;
                                 }
-                                bool flag17 = minY > x3;
-                                if (flag17)
+                                if (minY > x3)
                                 {
                                     minY = x3;
                                 }
-                                bool flag18 = maxY < x3;
-                                if (flag18)
+                                if (maxY < x3)
                                 {
                                     maxY = x3;
                                 }
@@ -930,8 +895,7 @@ namespace a
                 }
                 finally
                 {
-                    bool flag19 = enumerator3 != null;
-                    if (flag19)
+                    if (enumerator3 != null)
                     {
                         ConnectionSite.OpenStore(enumerator3);
                     }
@@ -954,8 +918,7 @@ namespace a
                             Vector3 vector5 = ToolbarOptions.OpenStore(list2, n);
                             double x4 = OptionsOptions.OpenStore(ref vector5);
                             double y4 = ActivityEditor.OpenStore(ref vector5);
-                            bool flag20 = isFirst;
-                            if (flag20)
+                            if (isFirst)
                             {
                                 minX = y4;
                                 maxX = y4;
@@ -965,23 +928,19 @@ namespace a
                             }
                             else
                             {
-                                bool flag21 = minX > y4;
-                                if (flag21)
+                                if (minX > y4)
                                 {
                                     minX = y4;
                                 }
-                                bool flag22 = maxX < y4;
-                                if (flag22)
+                                if (maxX < y4)
                                 {
                                     maxX = y4;
                                 }
-                                bool flag23 = minY > x4;
-                                if (flag23)
+                                if (minY > x4)
                                 {
                                     minY = x4;
                                 }
-                                bool flag24 = maxY < x4;
-                                if (flag24)
+                                if (maxY < x4)
                                 {
                                     maxY = x4;
                                 }
@@ -991,8 +950,7 @@ namespace a
                 }
                 finally
                 {
-                    bool flag25 = enumerator4 != null;
-                    if (flag25)
+                    if (enumerator4 != null)
                     {
                         ConnectionSite.OpenStore(enumerator4);
                     }
@@ -1007,8 +965,7 @@ namespace a
                         double x5 = OptionsOptions.OpenStore(ref location3);
                         Vector3 location4 = ControlInfo.OpenStore(point);
                         double y5 = ActivityEditor.OpenStore(ref location4);
-                        bool flag26 = isFirst;
-                        if (flag26)
+                        if (isFirst)
                         {
                             minX = y5;
                             maxX = y5;
@@ -1018,23 +975,19 @@ namespace a
                         }
                         else
                         {
-                            bool flag27 = minX > y5;
-                            if (flag27)
+                            if (minX > y5)
                             {
                                 minX = y5;
                             }
-                            bool flag28 = maxX < y5;
-                            if (flag28)
+                            if (maxX < y5)
                             {
                                 maxX = y5;
                             }
-                            bool flag29 = minY > x5;
-                            if (flag29)
+                            if (minY > x5)
                             {
                                 minY = x5;
                             }
-                            bool flag30 = maxY < x5;
-                            if (flag30)
+                            if (maxY < x5)
                             {
                                 maxY = x5;
                             }
@@ -1043,8 +996,7 @@ namespace a
                 }
                 finally
                 {
-                    bool flag31 = enumerator5 != null;
-                    if (flag31)
+                    if (enumerator5 != null)
                     {
                         ConnectionSite.OpenStore(enumerator5);
                     }
@@ -1059,8 +1011,7 @@ namespace a
                         double x6 = OptionsOptions.OpenStore(ref location5);
                         Vector3 location6 = SelectionSet.OpenStore(mtext);
                         double y6 = ActivityEditor.OpenStore(ref location6);
-                        bool flag32 = isFirst;
-                        if (flag32)
+                        if (isFirst)
                         {
                             minX = y6;
                             maxX = y6;
@@ -1070,23 +1021,19 @@ namespace a
                         }
                         else
                         {
-                            bool flag33 = minX > y6;
-                            if (flag33)
+                            if (minX > y6)
                             {
                                 minX = y6;
                             }
-                            bool flag34 = maxX < y6;
-                            if (flag34)
+                            if (maxX < y6)
                             {
                                 maxX = y6;
                             }
-                            bool flag35 = minY > x6;
-                            if (flag35)
+                            if (minY > x6)
                             {
                                 minY = x6;
                             }
-                            bool flag36 = maxY < x6;
-                            if (flag36)
+                            if (maxY < x6)
                             {
                                 maxY = x6;
                             }
@@ -1095,8 +1042,7 @@ namespace a
                 }
                 finally
                 {
-                    bool flag37 = enumerator6 != null;
-                    if (flag37)
+                    if (enumerator6 != null)
                     {
                         ConnectionSite.OpenStore(enumerator6);
                     }
@@ -1111,8 +1057,7 @@ namespace a
                         double x7 = OptionsOptions.OpenStore(ref location7);
                         Vector3 location8 = VectorAttribute.OpenStore(text);
                         double y7 = ActivityEditor.OpenStore(ref location8);
-                        bool flag38 = isFirst;
-                        if (flag38)
+                        if (isFirst)
                         {
                             minX = y7;
                             maxX = y7;
@@ -1122,23 +1067,19 @@ namespace a
                         }
                         else
                         {
-                            bool flag39 = minX > y7;
-                            if (flag39)
+                            if (minX > y7)
                             {
                                 minX = y7;
                             }
-                            bool flag40 = maxX < y7;
-                            if (flag40)
+                            if (maxX < y7)
                             {
                                 maxX = y7;
                             }
-                            bool flag41 = minY > x7;
-                            if (flag41)
+                            if (minY > x7)
                             {
                                 minY = x7;
                             }
-                            bool flag42 = maxY < x7;
-                            if (flag42)
+                            if (maxY < x7)
                             {
                                 maxY = x7;
                             }
@@ -1147,8 +1088,7 @@ namespace a
                 }
                 finally
                 {
-                    bool flag43 = enumerator7 != null;
-                    if (flag43)
+                    if (enumerator7 != null)
                     {
                         ConnectionSite.OpenStore(enumerator7);
                     }
@@ -1176,8 +1116,7 @@ namespace a
                     XmlNode xmlNode4 = (XmlNode)ServerFactory.OpenStore(enumerator);
                     double num = MenuStream.aja(StubOptions.OpenStore(ContextQueue.OpenStore(xmlNode4, StreamSite.OpenStore(21118))));
                     double num2 = MenuStream.aja(StubOptions.OpenStore(ContextQueue.OpenStore(xmlNode4, StreamSite.OpenStore(21115))));
-                    bool flag = isFirst;
-                    if (flag)
+                    if (isFirst)
                     {
                         minX = num2;
                         maxX = num2;
@@ -1187,23 +1126,19 @@ namespace a
                     }
                     else
                     {
-                        bool flag3 = minX > num2;
-                        if (flag3)
+                        if (minX > num2)
                         {
                             minX = num2;
                         }
-                        bool flag4 = maxX < num2;
-                        if (flag4)
+                        if (maxX < num2)
                         {
                             maxX = num2;
                         }
-                        bool flag5 = minY > num;
-                        if (flag5)
+                        if (minY > num)
                         {
                             minY = num;
                         }
-                        bool flag6 = maxY < num;
-                        if (flag6)
+                        if (maxY < num)
                         {
                             maxY = num;
                         }
@@ -1213,8 +1148,7 @@ namespace a
             finally
             {
                 IDisposable disposable = enumerator as IDisposable;
-                bool flag7 = disposable != null;
-                if (flag7)
+                if (disposable != null)
                 {
                     ConnectionSite.OpenStore(disposable);
                 }
@@ -1229,26 +1163,22 @@ namespace a
         {
             SymbolEditor symbolEditor = new SymbolEditor();
             XmlNode xmlNode = IconOptions.OpenStore(node, StreamSite.OpenStore(30772));
-            bool flag = xmlNode != null;
-            if (flag)
+            if (xmlNode != null)
             {
                 symbolEditor.variableCache = MenuStream.aja(DockingPaneList.OpenStore(xmlNode));
             }
             xmlNode = IconOptions.OpenStore(node, StreamSite.OpenStore(30785));
-            bool flag2 = xmlNode != null;
-            if (flag2)
+            if (xmlNode != null)
             {
                 symbolEditor.pathMap = MenuStream.aja(DockingPaneList.OpenStore(xmlNode));
             }
             xmlNode = IconOptions.OpenStore(node, StreamSite.OpenStore(30798));
-            bool flag3 = xmlNode != null;
-            if (flag3)
+            if (xmlNode != null)
             {
                 symbolEditor.urlHandle = MenuStream.aja(StubOptions.OpenStore(xmlNode));
             }
             xmlNode = IconOptions.OpenStore(node, StreamSite.OpenStore(30809));
-            bool flag4 = xmlNode != null;
-            if (flag4)
+            if (xmlNode != null)
             {
                 symbolEditor.adk = StubOptions.OpenStore(xmlNode);
             }
@@ -1266,11 +1196,9 @@ namespace a
             // swallowed, so the extents are still read from the document as it stands.
             try
             {
-                bool flag = XmlFileStream.OpenStore(document) != null;
-                if (flag)
+                if (XmlFileStream.OpenStore(document) != null)
                 {
-                    bool flag3 = AssemblySite.OpenStore(DatabaseManager.OpenStore(XmlFileStream.OpenStore(document)), "");
-                    if (flag3)
+                    if (AssemblySite.OpenStore(DatabaseManager.OpenStore(XmlFileStream.OpenStore(document)), ""))
                     {
                         ComponentScope.OpenStore(document, FormSet.OpenStore(DeviceLoader.OpenStore(document), DatabaseManager.OpenStore(XmlFileStream.OpenStore(document)), ""));
                     }
@@ -1280,8 +1208,7 @@ namespace a
             {
             }
             // A document without a root element leaves the bounds and isFirst untouched.
-            bool flag4 = XmlFileStream.OpenStore(document) == null;
-            if (!flag4)
+            if (XmlFileStream.OpenStore(document) != null)
             {
                 XmlNode node = XmlFileStream.OpenStore(document);
                 XmlNodeList elementsByTagName = PartitionManager.OpenStore(node, StreamSite.OpenStore(30822));
@@ -1298,8 +1225,7 @@ namespace a
                         SymbolEditor symbolEditor = MenuItemConverter.OpenStore(node2);
                         double num = symbolEditor.variableCache;
                         double num2 = symbolEditor.pathMap;
-                        bool flag5 = isFirst;
-                        if (flag5)
+                        if (isFirst)
                         {
                             minX = num;
                             maxX = num;
@@ -1309,23 +1235,19 @@ namespace a
                         }
                         else
                         {
-                            bool flag6 = minX > num;
-                            if (flag6)
+                            if (minX > num)
                             {
                                 minX = num;
                             }
-                            bool flag7 = maxX < num;
-                            if (flag7)
+                            if (maxX < num)
                             {
                                 maxX = num;
                             }
-                            bool flag8 = minY > num2;
-                            if (flag8)
+                            if (minY > num2)
                             {
                                 minY = num2;
                             }
-                            bool flag9 = maxY < num2;
-                            if (flag9)
+                            if (maxY < num2)
                             {
                                 maxY = num2;
                             }
@@ -1335,8 +1257,7 @@ namespace a
                 finally
                 {
                     IDisposable disposable = enumerator as IDisposable;
-                    bool flag10 = disposable != null;
-                    if (flag10)
+                    if (disposable != null)
                     {
                         ConnectionSite.OpenStore(disposable);
                     }
@@ -1358,8 +1279,7 @@ namespace a
                                 SymbolEditor symbolEditor2 = MenuItemConverter.OpenStore(node3);
                                 double num3 = symbolEditor2.variableCache;
                                 double num4 = symbolEditor2.pathMap;
-                                bool flag11 = isFirst;
-                                if (flag11)
+                                if (isFirst)
                                 {
                                     minX = num3;
                                     maxX = num3;
@@ -1369,23 +1289,19 @@ namespace a
                                 }
                                 else
                                 {
-                                    bool flag12 = minX > num3;
-                                    if (flag12)
+                                    if (minX > num3)
                                     {
                                         minX = num3;
                                     }
-                                    bool flag13 = maxX < num3;
-                                    if (flag13)
+                                    if (maxX < num3)
                                     {
                                         maxX = num3;
                                     }
-                                    bool flag14 = minY > num4;
-                                    if (flag14)
+                                    if (minY > num4)
                                     {
                                         minY = num4;
                                     }
-                                    bool flag15 = maxY < num4;
-                                    if (flag15)
+                                    if (maxY < num4)
                                     {
                                         maxY = num4;
                                     }
@@ -1395,8 +1311,7 @@ namespace a
                         finally
                         {
                             IDisposable disposable2 = enumerator3 as IDisposable;
-                            bool flag16 = disposable2 != null;
-                            if (flag16)
+                            if (disposable2 != null)
                             {
                                 ConnectionSite.OpenStore(disposable2);
                             }
@@ -1406,8 +1321,7 @@ namespace a
                 finally
                 {
                     IDisposable disposable3 = enumerator2 as IDisposable;
-                    bool flag17 = disposable3 != null;
-                    if (flag17)
+                    if (disposable3 != null)
                     {
                         ConnectionSite.OpenStore(disposable3);
                     }
@@ -1436,8 +1350,7 @@ namespace a
                                         SymbolEditor symbolEditor3 = MenuItemConverter.OpenStore(node4);
                                         double num5 = symbolEditor3.variableCache;
                                         double num6 = symbolEditor3.pathMap;
-                                        bool flag18 = isFirst;
-                                        if (flag18)
+                                        if (isFirst)
                                         {
                                             minX = num5;
                                             maxX = num5;
@@ -1447,23 +1360,19 @@ namespace a
                                         }
                                         else
                                         {
-                                            bool flag19 = minX > num5;
-                                            if (flag19)
+                                            if (minX > num5)
                                             {
                                                 minX = num5;
                                             }
-                                            bool flag20 = maxX < num5;
-                                            if (flag20)
+                                            if (maxX < num5)
                                             {
                                                 maxX = num5;
                                             }
-                                            bool flag21 = minY > num6;
-                                            if (flag21)
+                                            if (minY > num6)
                                             {
                                                 minY = num6;
                                             }
-                                            bool flag22 = maxY < num6;
-                                            if (flag22)
+                                            if (maxY < num6)
                                             {
                                                 maxY = num6;
                                             }
@@ -1473,8 +1382,7 @@ namespace a
                                 finally
                                 {
                                     IDisposable disposable4 = enumerator6 as IDisposable;
-                                    bool flag23 = disposable4 != null;
-                                    if (flag23)
+                                    if (disposable4 != null)
                                     {
                                         ConnectionSite.OpenStore(disposable4);
                                     }
@@ -1484,8 +1392,7 @@ namespace a
                         finally
                         {
                             IDisposable disposable5 = enumerator5 as IDisposable;
-                            bool flag24 = disposable5 != null;
-                            if (flag24)
+                            if (disposable5 != null)
                             {
                                 ConnectionSite.OpenStore(disposable5);
                             }
@@ -1495,8 +1402,7 @@ namespace a
                 finally
                 {
                     IDisposable disposable6 = enumerator4 as IDisposable;
-                    bool flag25 = disposable6 != null;
-                    if (flag25)
+                    if (disposable6 != null)
                     {
                         ConnectionSite.OpenStore(disposable6);
                     }
@@ -1523,18 +1429,15 @@ namespace a
                 // A field is set only when the check on its match passes. Otherwise the field
                 // keeps the value a new SymbolEditor starts with, and the point is still added to
                 // the list.
-                bool flag = BitmapLoader.OpenStore(PaneResolver.OpenStore(PaneEditor.OpenStore(matchCollection, ComponentSet.OpenStore(23660) * i + ComponentSet.OpenStore(23664))));
-                if (flag)
+                if (BitmapLoader.OpenStore(PaneResolver.OpenStore(PaneEditor.OpenStore(matchCollection, ComponentSet.OpenStore(23660) * i + ComponentSet.OpenStore(23664)))))
                 {
                     symbolEditor.variableCache = MenuStream.aja(PaneResolver.OpenStore(PaneEditor.OpenStore(matchCollection, ComponentSet.OpenStore(23668) * i + ComponentSet.OpenStore(23672))));
                 }
-                bool flag2 = BitmapLoader.OpenStore(PaneResolver.OpenStore(PaneEditor.OpenStore(matchCollection, ComponentSet.OpenStore(23676) * i)));
-                if (flag2)
+                if (BitmapLoader.OpenStore(PaneResolver.OpenStore(PaneEditor.OpenStore(matchCollection, ComponentSet.OpenStore(23676) * i))))
                 {
                     symbolEditor.pathMap = MenuStream.aja(PaneResolver.OpenStore(PaneEditor.OpenStore(matchCollection, ComponentSet.OpenStore(23680) * i)));
                 }
-                bool flag3 = BitmapLoader.OpenStore(PaneResolver.OpenStore(PaneEditor.OpenStore(matchCollection, ComponentSet.OpenStore(23684) * i + ComponentSet.OpenStore(23688))));
-                if (flag3)
+                if (BitmapLoader.OpenStore(PaneResolver.OpenStore(PaneEditor.OpenStore(matchCollection, ComponentSet.OpenStore(23684) * i + ComponentSet.OpenStore(23688)))))
                 {
                     symbolEditor.urlHandle = MenuStream.aja(PaneResolver.OpenStore(PaneEditor.OpenStore(matchCollection, ComponentSet.OpenStore(23692) * i + ComponentSet.OpenStore(23696))));
                 }
@@ -1553,11 +1456,9 @@ namespace a
             // swallowed, so reading goes on with the document as it stands.
             try
             {
-                bool flag = XmlFileStream.OpenStore(document) != null;
-                if (flag)
+                if (XmlFileStream.OpenStore(document) != null)
                 {
-                    bool flag3 = AssemblySite.OpenStore(DatabaseManager.OpenStore(XmlFileStream.OpenStore(document)), "");
-                    if (flag3)
+                    if (AssemblySite.OpenStore(DatabaseManager.OpenStore(XmlFileStream.OpenStore(document)), ""))
                     {
                         ComponentScope.OpenStore(document, FormSet.OpenStore(DeviceLoader.OpenStore(document), DatabaseManager.OpenStore(XmlFileStream.OpenStore(document)), ""));
                     }
@@ -1590,8 +1491,7 @@ namespace a
                                     SymbolEditor symbolEditor = MenuItemLoader.OpenStore(ref enumerator3);
                                     double num = symbolEditor.variableCache;
                                     double num2 = symbolEditor.pathMap;
-                                    bool flag4 = isFirst;
-                                    if (flag4)
+                                    if (isFirst)
                                     {
                                         minX = num;
                                         maxX = num;
@@ -1601,23 +1501,19 @@ namespace a
                                     }
                                     else
                                     {
-                                        bool flag5 = minX > num;
-                                        if (flag5)
+                                        if (minX > num)
                                         {
                                             minX = num;
                                         }
-                                        bool flag6 = maxX < num;
-                                        if (flag6)
+                                        if (maxX < num)
                                         {
                                             maxX = num;
                                         }
-                                        bool flag7 = minY > num2;
-                                        if (flag7)
+                                        if (minY > num2)
                                         {
                                             minY = num2;
                                         }
-                                        bool flag8 = maxY < num2;
-                                        if (flag8)
+                                        if (maxY < num2)
                                         {
                                             maxY = num2;
                                         }
@@ -1633,8 +1529,7 @@ namespace a
                     finally
                     {
                         IDisposable disposable = enumerator2 as IDisposable;
-                        bool flag9 = disposable != null;
-                        if (flag9)
+                        if (disposable != null)
                         {
                             ConnectionSite.OpenStore(disposable);
                         }
@@ -1644,8 +1539,7 @@ namespace a
             finally
             {
                 IDisposable disposable2 = enumerator as IDisposable;
-                bool flag10 = disposable2 != null;
-                if (flag10)
+                if (disposable2 != null)
                 {
                     ConnectionSite.OpenStore(disposable2);
                 }
