@@ -203,7 +203,7 @@ namespace a
                             // add. Nothing may add rows to grid between these two lines.
                             BookmarkDesigner.OpenStore(NetworkSite.OpenStore(grid));
                             int rowIndex = IconLoader.OpenStore(NetworkSite.OpenStore(grid)) - ComponentSet.OpenStore(14756);
-                            DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(grid), rowIndex)), ComponentSet.OpenStore(14760)), (object)(ComponentSet.OpenStore(14764) != 0));
+                            DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(grid), rowIndex)), ComponentSet.OpenStore(14760)), ComponentSet.OpenStore(14764) != 0);
                             DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(grid), rowIndex)), ComponentSet.OpenStore(14768)), code);
                             DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(grid), rowIndex)), ComponentSet.OpenStore(14772)), description);
                             // The second query is tried only when the first one finds no nodes.
@@ -381,7 +381,7 @@ namespace a
             foreach (System.Windows.Forms.DataGridViewRow row in NetworkSite.OpenStore(filesGrid))
             {
                 System.Windows.Forms.DataGridViewCheckBoxCell check = (System.Windows.Forms.DataGridViewCheckBoxCell)PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(14880));
-                DatabaseService.OpenStore(check, (object)(pathMap == (ComponentSet.OpenStore(14884) != 0)));
+                DatabaseService.OpenStore(check, pathMap == (ComponentSet.OpenStore(14884) != 0));
             }
             if (IconLoader.OpenStore(NetworkSite.OpenStore(filesGrid)) > ComponentSet.OpenStore(14888))
             {
@@ -493,7 +493,7 @@ namespace a
             }
             // The batch call also takes cancelled by ref. Both result lists it returns are
             // appended to ConditionInfo.ay.
-            VectorScope result = ResourceCollection.OpenStore(otherFiles, IconLayout.OpenStore(), (ComponentSite)null, (CommandStack)null, worker, ref cancelled, (Dictionary<string, object>)null);
+            VectorScope result = ResourceCollection.OpenStore(otherFiles, IconLayout.OpenStore(), null, null, worker, ref cancelled, null);
             ProcessOptions.OpenStore(ConditionInfo.ay, result.urlHandle);
             ProcessOptions.OpenStore(ConditionInfo.ay, result.pathMap);
             // Duplicates are dropped so the count that drives the prompt below counts each entry
@@ -515,7 +515,7 @@ namespace a
                 // works on the entries left by the previous pass.
                 List<string> retryCodes = SelectionList.OpenStore(ConditionInfo.az);
                 PackageEditor.OpenStore(ConditionInfo.az);
-                result = ResourceCollection.OpenStore(retryCodes, IconLayout.OpenStore(), (ComponentSite)null, (CommandStack)null, worker, ref cancelled, (Dictionary<string, object>)null);
+                result = ResourceCollection.OpenStore(retryCodes, IconLayout.OpenStore(), null, null, worker, ref cancelled, null);
                 ProcessOptions.OpenStore(ConditionInfo.ay, result.urlHandle);
                 ProcessOptions.OpenStore(ConditionInfo.ay, result.pathMap);
                 ConditionInfo.az = ConditionInfo.az.Distinct().ToList();
@@ -647,7 +647,7 @@ namespace a
             if (settings.ds != null)
             {
                 QueueList list = (QueueList)settings.ds;
-                settings.ds = (object)list;
+                settings.ds = list;
             }
             TextFileProvider source = Domain.OpenStore(settings.dr);
             TextFileProvider target = CommandStack.ua;
@@ -734,7 +734,7 @@ namespace a
                     }
                 }
                 // One call per file, even when no item in it matched.
-                ProcessOptions.OpenStore(loadedDevices, DiskAttribute.OpenStore(matchedNodes, (List<string>)null, ComponentSet.OpenStore(15132) != 0));
+                ProcessOptions.OpenStore(loadedDevices, DiskAttribute.OpenStore(matchedNodes, null, ComponentSet.OpenStore(15132) != 0));
             }
             mt = ProcessQueue.OpenStore();
             mu = ProcessQueue.OpenStore();
@@ -832,7 +832,7 @@ namespace a
                 string code = TextFileAttribute.OpenStore(ImageSerializer.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(15172))));
                 if (ImageStack.OpenStore(codes, code))
                 {
-                    DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(15176)), (object)(ComponentSet.OpenStore(15180) != 0));
+                    DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(15176)), ComponentSet.OpenStore(15180) != 0);
                 }
             }
         }

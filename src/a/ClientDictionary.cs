@@ -1574,7 +1574,7 @@ namespace a
                 }
                 // The current cell is only set when it differs, so an unchanged selection raises
                 // no extra current-cell change.
-                if ((object)XmlFileCollection.OpenStore(this.setsGrid) != (object)PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(this.setsGrid), selectedIndex)), ComponentSet.OpenStore(12008)))
+                if (XmlFileCollection.OpenStore(this.setsGrid) != PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(this.setsGrid), selectedIndex)), ComponentSet.OpenStore(12008)))
                 {
                     ProjectContext.OpenStore(this.setsGrid, PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(this.setsGrid), selectedIndex)), ComponentSet.OpenStore(12012)));
                 }

@@ -613,8 +613,8 @@ namespace @a
                     SymbolEditor point = @a.MenuItemLoader.OpenStore(ref pointEnumerator);
                     var target = coordinates;
                     object[] pair = new object[@a.ComponentSet.OpenStore(25000)];
-                    pair[@a.ComponentSet.OpenStore(25004)] = (object) point.variableCache;
-                    pair[@a.ComponentSet.OpenStore(25008)] = (object) point.pathMap;
+                    pair[@a.ComponentSet.OpenStore(25004)] = point.variableCache;
+                    pair[@a.ComponentSet.OpenStore(25008)] = point.pathMap;
                     @a.AssistantSet.OpenStore(target, pair);
                   }
                 }

@@ -84,7 +84,7 @@ namespace a
             {
                 string path = DockingPaneList.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(node), StreamSite.OpenStore(5072)));
                 if (StubToken.OpenStore(path, DialogProvider.OpenStore(path) - ComponentSet.OpenStore(1648)) != ComponentSet.OpenStore(1652))
-                    path = DiskEditor.OpenStore(path, (object)(char)ComponentSet.OpenStore(1656));
+                    path = DiskEditor.OpenStore(path, (char)ComponentSet.OpenStore(1656));
                 name = AddinList.OpenStore(path, name);
                 if (OpenStore(name, (char)ComponentSet.OpenStore(1660)) >= ComponentSet.OpenStore(1664))
                     return;
@@ -226,7 +226,7 @@ namespace a
                             BookmarkDesigner.OpenStore(NetworkSite.OpenStore(dgv));
                             // Index of the row just added.
                             int rowIndex = IconLoader.OpenStore(NetworkSite.OpenStore(dgv)) - ComponentSet.OpenStore(1712);
-                            DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgv), rowIndex)), ComponentSet.OpenStore(1716)), (object)(ComponentSet.OpenStore(1720) != 0));
+                            DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgv), rowIndex)), ComponentSet.OpenStore(1716)), ComponentSet.OpenStore(1720) != 0);
                             DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgv), rowIndex)), ComponentSet.OpenStore(1724)), sectionName); // имя раздела в ячейку
                             DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgv), rowIndex)), ComponentSet.OpenStore(1728)), sectionType); // тип раздела в ячейку
                             DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgv), rowIndex)), ComponentSet.OpenStore(1732)), file); // имя_файла
@@ -259,7 +259,7 @@ namespace a
             foreach (DataGridViewRow row in NetworkSite.OpenStore(dgvImportFiles))
             {
                 DataGridViewCheckBoxCell block = (DataGridViewCheckBoxCell)PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(1756));
-                DatabaseService.OpenStore(block, (object)((создавать_все_выбранные ? 1 : 0) == ComponentSet.OpenStore(1760)));
+                DatabaseService.OpenStore(block, (создавать_все_выбранные ? 1 : 0) == ComponentSet.OpenStore(1760));
             }
             if (IconLoader.OpenStore(NetworkSite.OpenStore(dgvImportFiles)) > ComponentSet.OpenStore(1764))
             {
@@ -312,7 +312,7 @@ namespace a
                     if (selectedSystem.ds != null)
                     {
                         QueueList system = (QueueList)selectedSystem.ds;
-                        selectedSystem.ds = (object)system;
+                        selectedSystem.ds = system;
                     }
                 }
                 else
@@ -324,7 +324,7 @@ namespace a
                     if (selectedSystem.ds != null)
                     {
                         QueueList system = (QueueList)selectedSystem.ds;
-                        selectedSystem.ds = (object)system;
+                        selectedSystem.ds = system;
                     }
                 }
                 sourceProvider = Domain.OpenStore(coordinateSystemId);
@@ -695,7 +695,7 @@ namespace a
                 img = (QueueList)targetSystem.ds;
                 // The cast throws unless ds is a QueueList. The value stored back is the same
                 // reference.
-                targetSystem.ds = (object)img;
+                targetSystem.ds = img;
             }
             targetProvider = Domain.OpenStore(targetSystem.dr);
             targetProvider.pathMap = StreamSite.OpenStore(6853);
@@ -794,7 +794,7 @@ namespace a
                     if (DockingPaneEditor.OpenStore(завершённые_файлы_словарь, name))
                         PluginTable.OpenStore(activeNodes, sectionNode);
                 }
-                ProcessOptions.OpenStore(skeletons, DiskAttribute.OpenStore(activeNodes, (List<string>)null, ComponentSet.OpenStore(2280) != 0));
+                ProcessOptions.OpenStore(skeletons, DiskAttribute.OpenStore(activeNodes, null, ComponentSet.OpenStore(2280) != 0));
             }
             // Two candidate corner pairs come from the selected results. The pair whose points lie
             // farther apart is kept, and the target points are taken with the matching pair of
@@ -1042,7 +1042,7 @@ namespace a
                     if (ConfigSerializer.OpenStore(item, cur))
                     {
                         searchRowIndex = mid;
-                        if ((object)XmlFileCollection.OpenStore(dgvImportFiles) == (object)PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgvImportFiles), mid)), ComponentSet.OpenStore(2472)))
+                        if (XmlFileCollection.OpenStore(dgvImportFiles) == PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgvImportFiles), mid)), ComponentSet.OpenStore(2472)))
                             break;
                         ProjectContext.OpenStore(dgvImportFiles, PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgvImportFiles), mid)), ComponentSet.OpenStore(2476)));
                         return;
@@ -1067,7 +1067,7 @@ namespace a
                     if (ConfigSerializer.OpenStore(item, cur))
                     {
                         searchRowIndex = mid;
-                        if ((object)XmlFileCollection.OpenStore(dgvImportFiles) == (object)PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgvImportFiles), mid)), ComponentSet.OpenStore(2492)))
+                        if (XmlFileCollection.OpenStore(dgvImportFiles) == PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgvImportFiles), mid)), ComponentSet.OpenStore(2492)))
                             break;
                         ProjectContext.OpenStore(dgvImportFiles, PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgvImportFiles), mid)), ComponentSet.OpenStore(2496)));
                         return;
@@ -1092,7 +1092,7 @@ namespace a
                     if (ConfigSerializer.OpenStore(item, cur))
                     {
                         searchRowIndex = mid;
-                        if ((object)XmlFileCollection.OpenStore(dgvImportFiles) == (object)PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgvImportFiles), mid)), ComponentSet.OpenStore(2516)))
+                        if (XmlFileCollection.OpenStore(dgvImportFiles) == PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgvImportFiles), mid)), ComponentSet.OpenStore(2516)))
                             break;
                         ProjectContext.OpenStore(dgvImportFiles, PathManager.OpenStore(TemplateManager.OpenStore(ControlService.OpenStore(NetworkSite.OpenStore(dgvImportFiles), mid)), ComponentSet.OpenStore(2520)));
                         return;

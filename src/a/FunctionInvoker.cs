@@ -195,11 +195,11 @@ namespace a
             // the file always match.
             BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(itemNode), StreamSite.OpenStore(5072)), item.adp);
             AddinTable.DetachImage(itemNode, StreamSite.OpenStore(50979), item.adr[ComponentSet.OpenStore(34828)]);
-            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(50990), (object)CommandStack.AttachReference(item.adp));
+            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(50990), CommandStack.AttachReference(item.adp));
             XmlNode firstGroup=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(51019));
             AddinTable.DetachImage(firstGroup, StreamSite.OpenStore(51058), item.pathMap[ComponentSet.OpenStore(34832)]);
             AddinTable.DetachImage(firstGroup, StreamSite.OpenStore(51079), item.pathMap[ComponentSet.OpenStore(34836)]);
-            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(51098), (object)FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(34840)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
+            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(51098), FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(34840)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
             XmlNode secondGroup=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(51107));
             AddinTable.DetachImage(secondGroup, StreamSite.OpenStore(51124), item.pathMap[ComponentSet.OpenStore(34844)]);
             AddinTable.DetachImage(secondGroup, StreamSite.OpenStore(51137), item.pathMap[ComponentSet.OpenStore(34848)]);
@@ -274,11 +274,11 @@ namespace a
             BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(itemNode), StreamSite.OpenStore(5072)), item.adp);
             AddinTable.DetachImage(itemNode, StreamSite.OpenStore(50979), item.adr[ComponentSet.OpenStore(34908)]);
             XmlNode firstGroup=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(51422));
-            AddinTable.OpenStore(firstGroup, StreamSite.OpenStore(51493), (object)CommandStack.AttachReference(item.adp));
+            AddinTable.OpenStore(firstGroup, StreamSite.OpenStore(51493), CommandStack.AttachReference(item.adp));
             XmlNode secondGroup=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(51558));
             AddinTable.DetachImage(secondGroup, StreamSite.OpenStore(51631), item.pathMap[ComponentSet.OpenStore(34912)]);
             AddinTable.DetachImage(secondGroup, StreamSite.OpenStore(51650), item.pathMap[ComponentSet.OpenStore(34916)]);
-            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(51667), (object)FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(34920)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
+            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(51667), FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(34920)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
             XmlNode thirdGroup=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(51712));
             AddinTable.DetachImage(thirdGroup, StreamSite.OpenStore(51124), item.pathMap[ComponentSet.OpenStore(34924)]);
             AddinTable.DetachImage(thirdGroup, StreamSite.OpenStore(51765), item.pathMap[ComponentSet.OpenStore(34928)]);
@@ -338,7 +338,7 @@ namespace a
             int pointCounter = ComponentSet.OpenStore(34968);
             BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(itemNode), StreamSite.OpenStore(5072)), item.adp);
             AddinTable.DetachImage(itemNode, StreamSite.OpenStore(50979), item.adr[ComponentSet.OpenStore(34972)]);
-            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(50990), (object)CommandStack.AttachReference(item.adp));
+            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(50990), CommandStack.AttachReference(item.adp));
             // This slot must hold a DateTime or null. With null, the date attribute is cleared
             // instead of formatted, so no empty date is written.
             if(item.adr[ComponentSet.OpenStore(34976)]!=null)
@@ -350,7 +350,7 @@ namespace a
             else
                 Drive.OpenStore(PcitureProvider.OpenStore(itemNode), StreamSite.OpenStore(52213));
             XmlNode section=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(5237));
-            AddinTable.OpenStore(section, StreamSite.OpenStore(51098), (object)FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(34984)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
+            AddinTable.OpenStore(section, StreamSite.OpenStore(51098), FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(34984)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
             AddinTable.OpenStore(section, StreamSite.OpenStore(51317), item.adr[ComponentSet.OpenStore(34988)]);
             section=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(51174));
             section=IconOptions.OpenStore(section, StreamSite.OpenStore(52257));
@@ -398,7 +398,7 @@ namespace a
             int pointCounter = ComponentSet.OpenStore(35032);
             BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(itemNode), StreamSite.OpenStore(5072)), item.adp);
             AddinTable.DetachImage(itemNode, StreamSite.OpenStore(50979), item.adr[ComponentSet.OpenStore(35036)]);
-            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(51493), (object)CommandStack.AttachReference(item.adp));
+            AddinTable.OpenStore(itemNode, StreamSite.OpenStore(51493), CommandStack.AttachReference(item.adp));
             if(item.adr[ComponentSet.OpenStore(35040)]!=null)
             {
                 DateTime date=(DateTime)item.adr[ComponentSet.OpenStore(35044)];
@@ -407,7 +407,7 @@ namespace a
             else
                 Drive.OpenStore(PcitureProvider.OpenStore(itemNode), StreamSite.OpenStore(52213));
             XmlNode section=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(52440));
-            AddinTable.OpenStore(section, StreamSite.OpenStore(51667), (object)FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(35048)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
+            AddinTable.OpenStore(section, StreamSite.OpenStore(51667), FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(35048)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
             AddinTable.OpenStore(section, StreamSite.OpenStore(52489), item.adr[ComponentSet.OpenStore(35052)]);
             section=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(52534));
             section=IconOptions.OpenStore(section, StreamSite.OpenStore(51800));
@@ -731,7 +731,7 @@ namespace a
                                             else
                                                 Drive.OpenStore(PcitureProvider.OpenStore(itemNode), StreamSite.OpenStore(52213));
                                             section=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(5237));
-                                            AddinTable.OpenStore(section, StreamSite.OpenStore(51098), (object)FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(35212)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
+                                            AddinTable.OpenStore(section, StreamSite.OpenStore(51098), FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(35212)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
                                             AddinTable.OpenStore(section, StreamSite.OpenStore(51317), item.adr[ComponentSet.OpenStore(35216)]);
                                             section=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(51174));
                                             section=IconOptions.OpenStore(section, StreamSite.OpenStore(52257));
@@ -1030,7 +1030,7 @@ namespace a
                                             else
                                                 Drive.OpenStore(PcitureProvider.OpenStore(itemNode), StreamSite.OpenStore(52213));
                                             section=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(52440));
-                                            AddinTable.OpenStore(section, StreamSite.OpenStore(51667), (object)FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(35368)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
+                                            AddinTable.OpenStore(section, StreamSite.OpenStore(51667), FormSet.OpenStore(TextFileAttribute.OpenStore(item.adr[ComponentSet.OpenStore(35368)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
                                             AddinTable.OpenStore(section, StreamSite.OpenStore(52489), item.adr[ComponentSet.OpenStore(35372)]);
                                             section=IconOptions.OpenStore(itemNode, StreamSite.OpenStore(52534));
                                             section=IconOptions.OpenStore(section, StreamSite.OpenStore(51800));
@@ -1107,7 +1107,7 @@ namespace a
                                                                 continue;
                                             BookmarkType.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(partNode), StreamSite.OpenStore(5072)), part.adp);
                                             IconOptions.OpenStore(partNode, StreamSite.OpenStore(51422));
-                                            AddinTable.OpenStore(partNode, StreamSite.OpenStore(51667), (object)FormSet.OpenStore(TextFileAttribute.OpenStore(part.adr[ComponentSet.OpenStore(35424)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
+                                            AddinTable.OpenStore(partNode, StreamSite.OpenStore(51667), FormSet.OpenStore(TextFileAttribute.OpenStore(part.adr[ComponentSet.OpenStore(35424)]), StreamSite.OpenStore(7148), StreamSite.OpenStore(7151)));
                                             XmlNode firstGroup=IconOptions.OpenStore(partNode, StreamSite.OpenStore(51800));
                                             AddinTable.OpenStore(firstGroup, StreamSite.OpenStore(51855), part.adr[ComponentSet.OpenStore(35428)]);
                                             XmlNode secondGroup=IconOptions.OpenStore(partNode, StreamSite.OpenStore(52032));

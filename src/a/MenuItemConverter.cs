@@ -50,7 +50,7 @@ namespace a
             // The insertion point has to be set here, before the attribute loop, because each
             // attribute's drawing position is computed from it. Its X, Y and Z come from the
             // point's variableCache, pathMap and urlHandle.
-            PluginResolver.OpenStore(insert, new Vector3((double)point.variableCache, (double)point.pathMap, (double)point.urlHandle));
+            PluginResolver.OpenStore(insert, new Vector3(point.variableCache, point.pathMap, point.urlHandle));
             IEnumerator<KeyValuePair<string, netDxf.Entities.Attribute>> enumerator = ToolbarConverter.OpenStore(DeviceAttribute.OpenStore(insert));
             try
             {

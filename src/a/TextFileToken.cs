@@ -162,8 +162,8 @@ namespace a {
                     plugin.variableCache.urlHandle = PackageStack.OpenStore(DockingPaneList.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(node), StreamSite.OpenStore(25324))));
                     plugin.variableCache.fileName = DockingPaneList.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(node), StreamSite.OpenStore(25341)));
                     plugin.variableCache.pathMap = PackageStack.OpenStore(DockingPaneList.OpenStore(PartitionStream.OpenStore(PcitureProvider.OpenStore(node), StreamSite.OpenStore(25354))));
-                    DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(19956)), (object)plugin.variableCache.variableCache);
-                    DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(19960)), (object)plugin.variableCache.fileName);
+                    DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(19956)), plugin.variableCache.variableCache);
+                    DatabaseService.OpenStore(PathManager.OpenStore(TemplateManager.OpenStore(row), ComponentSet.OpenStore(19960)), plugin.variableCache.fileName);
 
                     plugin.row = row;
 
