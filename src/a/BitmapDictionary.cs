@@ -726,9 +726,8 @@ namespace a
                     string rawCode = StreamSite.OpenStore(5061);
                     ConditionInfo.OpenStore(item, ref rawCode);
                     string code = XmlFileOptions.air(rawCode);
-                    // The lookup is against every chosen code, not only those grouped under this
-                    // file.
-                    if (DockingPaneEditor.OpenStore(filesByCode, code))
+                    // The lookup is against the codes grouped under this file only.
+                    if (ImageStack.OpenStore(fileCodes, code))
                     {
                         PluginTable.OpenStore(matchedNodes, item);
                     }
@@ -859,11 +858,11 @@ namespace a
             {
                 parts[ComponentSet.OpenStore(15224)] = DialogInvoker.OpenStore(parts[ComponentSet.OpenStore(15228)], ComponentSet.OpenStore(15232), (char)ComponentSet.OpenStore(15236));
             }
-            if (DialogProvider.OpenStore(parts[ComponentSet.OpenStore(15240)]) > ComponentSet.OpenStore(15244))
+            if (parts.Length > ComponentSet.OpenStore(15240) && DialogProvider.OpenStore(parts[ComponentSet.OpenStore(15240)]) > ComponentSet.OpenStore(15244))
             {
                 parts[ComponentSet.OpenStore(15248)] = MenuInfo.OpenStore(parts[ComponentSet.OpenStore(15252)], ComponentSet.OpenStore(15256), ComponentSet.OpenStore(15260));
             }
-            else if (DialogProvider.OpenStore(parts[ComponentSet.OpenStore(15264)]) < ComponentSet.OpenStore(15268))
+            else if (parts.Length > ComponentSet.OpenStore(15264) && DialogProvider.OpenStore(parts[ComponentSet.OpenStore(15264)]) < ComponentSet.OpenStore(15268))
             {
                 parts[ComponentSet.OpenStore(15272)] = DialogInvoker.OpenStore(parts[ComponentSet.OpenStore(15276)], ComponentSet.OpenStore(15280), (char)ComponentSet.OpenStore(15284));
             }
