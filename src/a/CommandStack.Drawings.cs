@@ -342,7 +342,7 @@ namespace a
                 url = string.Concat(new string[]
                 {
                     "https://clients.example/api/v2/clients/publicsearch/?query=",
-                    query,
+                    AddinDesigner.OpenStore(query),
                     "&token=",
                     encodedToken,
                     "&limit=200&offset=0",
@@ -428,7 +428,7 @@ namespace a
             try
             {
                 var response = new Dictionary<string, int>();
-                string url = string.Concat("https://clients.example/api/v2/clients/publicsearch/?query=", query, "&limit=0&offset=0");
+                string url = string.Concat("https://clients.example/api/v2/clients/publicsearch/?query=", AddinDesigner.OpenStore(query), "&limit=0&offset=0");
                 JavaScriptSerializer serializer = new JavaScriptSerializer();
                 serializer.MaxJsonLength = int.MaxValue;
                 BackgroundWorker worker = null;
@@ -471,7 +471,7 @@ namespace a
                 url = string.Concat(new string[]
                 {
                 "https://clients.example/api/v2/clients/publicsearch/?query=",
-                query,
+                AddinDesigner.OpenStore(query),
                 "&token=",
                 encodedToken,
                 "&limit=200&offset=0",
