@@ -405,7 +405,7 @@ namespace a
             this.deleteButton.Name = "deleteButton";
             this.deleteButton.Size = new System.Drawing.Size(200, 23);
             this.deleteButton.TabIndex = 2;
-            this.deleteButton.Text = "О преобразовании";
+            this.deleteButton.Text = "Удалить";
             this.deleteButton.UseVisualStyleBackColor = true;
             this.deleteButton.Click += new System.EventHandler(this.DeleteButton_Click);
             // 
@@ -455,7 +455,7 @@ namespace a
             this.saveDoc_btn.Name = "saveDoc_btn";
             this.saveDoc_btn.Size = new System.Drawing.Size(200, 23);
             this.saveDoc_btn.TabIndex = 3;
-            this.saveDoc_btn.Text = "О программе";
+            this.saveDoc_btn.Text = "Очистить";
             this.saveDoc_btn.UseVisualStyleBackColor = true;
             this.saveDoc_btn.Click += new System.EventHandler(this.ClearButton_Click);
             // 

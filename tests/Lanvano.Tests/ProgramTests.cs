@@ -118,5 +118,28 @@ namespace Lanvano.Tests
                 Assert.Equal(new[] { ";№ объекта;№ точки;X, м;Y, м", "A1;1;2;100.5;200.25;", "2;1;3;101;201;" }, lines);
             }
         }
+
+        // A button whose caption offers information leaves the entered rows in place.
+        [Fact]
+        public void InformationButtonsKeepTheRows()
+        {
+            using (var dialog = new DeploymentSettings())
+            {
+                var grid = (DataGridView)typeof(DeploymentSettings).GetField("dataGridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                grid.Rows.Add("A1", "1", "2", "100.5", "200.25");
+                grid.Rows[0].Selected = true;
+                var click = typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                var controls = new System.Collections.Generic.Stack<Control>(new Control[] { dialog });
+                while (controls.Count > 0)
+                {
+                    Control control = controls.Pop();
+                    foreach (Control child in control.Controls)
+                        controls.Push(child);
+                    if (control is Button && control.Text.StartsWith("О "))
+                        click.Invoke(control, new object[] { EventArgs.Empty });
+                }
+                Assert.Equal(1, grid.Rows.Count);
+            }
+        }
     }
 }
