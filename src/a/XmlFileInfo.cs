@@ -516,9 +516,9 @@ namespace a
 
                 if (outputAvailable.OpenStore() == (ComponentSet.age(20856)) || timerSet.OpenStore() == (ComponentSet.age(20864))) return;
 
-                double columnSpan = (endX.OpenStore() - startX.OpenStore()) / (timerSet.OpenStore());
+                double columnSpan = (endX.OpenStore() - (alignToGrid ? (timerSet.OpenStore()) * (Math.Floor(startX.OpenStore() / (timerSet.OpenStore()))) : startX.OpenStore())) / (timerSet.OpenStore());
 
-                double rowSpan = (namesList.OpenStore() - startY.OpenStore()) / (outputAvailable.OpenStore());
+                double rowSpan = (namesList.OpenStore() - (alignToGrid ? (outputAvailable.OpenStore()) * (Math.Floor(startY.OpenStore() / (outputAvailable.OpenStore()))) : startY.OpenStore())) / (outputAvailable.OpenStore());
 
                 int columns = ((ImageDictionary.OpenStore(columnSpan)) + (ComponentSet.OpenStore(20872)));
 
@@ -611,9 +611,9 @@ namespace a
         /// </summary>
         private void OpenStore(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            double columnSpan = (endX.OpenStore() - startX.OpenStore()) / (timerSet.OpenStore());
+            double columnSpan = (endX.OpenStore() - (alignToGrid ? (timerSet.OpenStore()) * (Math.Floor(startX.OpenStore() / (timerSet.OpenStore()))) : startX.OpenStore())) / (timerSet.OpenStore());
 
-            double rowSpan = (namesList.OpenStore() - startY.OpenStore()) / (outputAvailable.OpenStore());
+            double rowSpan = (namesList.OpenStore() - (alignToGrid ? (outputAvailable.OpenStore()) * (Math.Floor(startY.OpenStore() / (outputAvailable.OpenStore()))) : startY.OpenStore())) / (outputAvailable.OpenStore());
 
             // The same formula as at 403–409 in the click handler, recomputed from the same
             // snapshot fields. The confirmation at 418 counts sheets with those values, so the two
@@ -660,7 +660,7 @@ namespace a
             // Example: startX 1234, step 500 gives 1234/500 = 2.468, floored to 2, so startX
             // becomes 1000. startX -1234 gives -2.468, floored to -3, so startX becomes -1500.
             // Only the starts move. columns and rows were already computed above
-            // from the unsnapped starts, and the end values are left as they are.
+            // from the snapped starts, so the grid still reaches the end values.
             if (alignToGrid)
             {
                 startX.OpenStore((timerSet.OpenStore()) * (Math.Floor(startX.OpenStore() / (timerSet.OpenStore()))));
